@@ -1,0 +1,7 @@
+namespace BusinessManage.MemberCard
+{
+    public interface IDataPass
+    {
+        bool IsDataPass();
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace BusinessManage
+{
+    public enum OperType
+    {
+        Bank,
+        XianJinQuan,
+        MianDan,
+        EmployeePay
+    }
+}
