@@ -1,0 +1,6 @@
+namespace Lanvotor.Spa.Model.Business
+{
+    public class ItemBindProductInfo
+    {
+    }
+}
