@@ -384,8 +384,10 @@ create table MemberPresentMoney (
     赠金ID uuid primary key,
     会员ID uuid,
     赠送金额 numeric(18,2),
+    已用金额 numeric(18,2),
     可购产品 boolean default false,
-    赠送日期 timestamp
+    开始日期 timestamp,
+    结束日期 timestamp
 );
 
 create table MemberPresentMoneyArea (

@@ -23,5 +23,6 @@ namespace Lanvotor.Spa.Model.Business
         public bool 允许提成 { get; set; }
         public DateTime? 有效期 { get; set; }
         public string 备注 { get; set; }
+        public bool IsNewAdd { get; set; }
     }
 }
