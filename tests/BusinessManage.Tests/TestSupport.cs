@@ -1,0 +1,74 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BusinessManage;
+using Lanvotor.Spa.Bll;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BusinessManage.Tests
+{
+    /// <summary>Each test starts from a freshly loaded schema and the configured shop and operator.</summary>
+    public static class TestDb
+    {
+        public static void Reset()
+        {
+            DbHelperSQL.ExecuteSql(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "schema.sql")));
+            Program.LoadCommonAttribute(ConfigurationManager.AppSettings["分店编号"], ConfigurationManager.AppSettings["员工编号"]);
+        }
+    }
+
+    /// <summary>Answers the windows that the code under test shows, from a WinForms timer.</summary>
+    public static class Dialogs
+    {
+        /// <summary>Each time a new window is the last of Application.OpenForms, calls the next answer with it.</summary>
+        public static Timer Answer(params Action<Form>[] answers)
+        {
+            int next = 0;
+            Form last = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+                if (top == null || top == last || !top.Visible) return;
+                last = top;
+                if (next < answers.Length) answers[next++](top);
+                if (next >= answers.Length) timer.Stop();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>The text of a MessageBox window.</summary>
+        public static string MessageText(Form box)
+        {
+            FieldInfo f = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return f == null ? box.Text : (string)f.GetValue(box);
+        }
+
+        /// <summary>Closes a window with the given result, recording a MessageBox's text in <paramref name="texts"/>.</summary>
+        public static Action<Form> Close(DialogResult result, System.Collections.Generic.List<string> texts = null)
+        {
+            return f =>
+            {
+                if (texts != null) texts.Add(MessageText(f));
+                f.DialogResult = result;
+                f.Close();
+            };
+        }
+
+        /// <summary>Invokes a private handler of a form or control.</summary>
+        public static void Invoke(object target, string method, params object[] args)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+        }
+    }
+}
