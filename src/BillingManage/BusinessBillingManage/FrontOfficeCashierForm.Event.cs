@@ -7,17 +7,17 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using Knt.Spa.Bll.Business;
-using Knt.Spa.Bll.CommonBll;
-using Knt.Spa.CommonForms;
-using Knt.Spa.CommonForms.SelectedRowForm;
-using Knt.Spa.ControlLibrary;
-using Knt.Spa.ControlLibrary.CustomControl;
-using Knt.Spa.Model.Business;
-using Knt.Spa.Model.CommonModel;
-using Knt.Spa.Model.Enum;
-using Knt.Spa.Model.Member;
-using Knt.Spa.Model.Personnel;
+using Lanvotor.Spa.Bll.Business;
+using Lanvotor.Spa.Bll.CommonBll;
+using Lanvotor.Spa.CommonForms;
+using Lanvotor.Spa.CommonForms.SelectedRowForm;
+using Lanvotor.Spa.ControlLibrary;
+using Lanvotor.Spa.ControlLibrary.CustomControl;
+using Lanvotor.Spa.Model.Business;
+using Lanvotor.Spa.Model.CommonModel;
+using Lanvotor.Spa.Model.Enum;
+using Lanvotor.Spa.Model.Member;
+using Lanvotor.Spa.Model.Personnel;
 
 #endregion
 

@@ -1,0 +1,6 @@
+namespace Lanvotor.Spa.Bll.Business
+{
+    public class BSaleDetail
+    {
+    }
+}

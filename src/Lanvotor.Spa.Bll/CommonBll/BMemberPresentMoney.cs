@@ -1,0 +1,6 @@
+namespace Lanvotor.Spa.Bll.CommonBll
+{
+    public class BMemberPresentMoney
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lanvotor.Spa.Bll.Package
+{
+    public class BPackage
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lanvotor.Spa.ControlLibrary
+{
+    public static class CommonMethod
+    {
+    }
+}
