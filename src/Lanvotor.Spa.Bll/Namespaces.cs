@@ -16,6 +16,5 @@ namespace Lanvotor.Spa.CommonForms { }
 namespace Lanvotor.Spa.CommonForms.SelectedRowForm { }
 namespace Lanvotor.Spa.ControlLibrary.CustomControl { }
 namespace Lanvotor.Spa.Member { }
-namespace Lanvotor.Spa.Utility { }
 namespace Lanvotor.Spa.Utility.Tools { }
 namespace MemberForms { }

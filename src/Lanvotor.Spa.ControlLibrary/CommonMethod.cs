@@ -1,6 +1,23 @@
+using System.Windows.Forms;
+
 namespace Lanvotor.Spa.ControlLibrary
 {
     public static class CommonMethod
     {
+        /// <summary>可带负号的金额（掩码用正则）。</summary>
+        public const string RegexNegativeFloat = @"-?\d+(\.\d{0,2})?";
+
+        private static readonly ToolTip m_ToolTip = new ToolTip();
+
+        public static void SetControlToopTipText(Control control, string text)
+        {
+            m_ToolTip.SetToolTip(control, text);
+        }
+
+        /// <summary>只允许输入数字、小数点和退格。</summary>
+        public static void ValidateData(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !(char.IsDigit(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == '\b');
+        }
     }
 }
