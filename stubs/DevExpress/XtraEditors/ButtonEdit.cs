@@ -8,9 +8,10 @@ namespace DevExpress.XtraEditors
 {
     public class ButtonEdit : TextEdit
     {
+        private readonly Button button = new Button { Text = "...", BackColor = System.Drawing.SystemColors.Control, ForeColor = System.Drawing.SystemColors.ControlText, Cursor = Cursors.Default, TabStop = false };
+
         public ButtonEdit() : base(new RepositoryItemButtonEdit())
         {
-            Button button = new Button { Text = "...", Dock = DockStyle.Right, Width = 22, Cursor = Cursors.Default, TabStop = false };
             button.Click += (sender, e) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs());
             Controls.Add(button);
         }
@@ -19,5 +20,11 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
 
         public event ButtonPressedEventHandler ButtonClick;
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            button.Bounds = new System.Drawing.Rectangle(ClientSize.Width - 24, 0, 24, ClientSize.Height);
+        }
     }
 }

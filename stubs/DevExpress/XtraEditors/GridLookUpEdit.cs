@@ -35,6 +35,12 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        public override string Text
+        {
+            get { return base.Text; }
+            set { SelectedIndex = string.IsNullOrEmpty(value) ? -1 : FindStringExact(value); }
+        }
+
         internal void Fill()
         {
             filling = true;

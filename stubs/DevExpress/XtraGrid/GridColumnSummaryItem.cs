@@ -20,7 +20,7 @@ namespace DevExpress.XtraGrid
 
         public object SummaryValue
         {
-            get { return column.View == null ? null : column.View.Summary(SummaryType, FieldName == "" ? column.FieldName : FieldName); }
+            get { return column.View == null ? null : column.View.Summary(column); }
         }
     }
 }

@@ -98,6 +98,7 @@ namespace DevExpress.XtraGrid
             if (detailHost == null)
             {
                 detailHost = new GridHost { Dock = DockStyle.Bottom, Height = Height / 2 };
+                SizeChanged += (sender, e) => detailHost.Height = Height / 2;
                 Controls.Add(new Splitter { Dock = DockStyle.Bottom });
                 Controls.Add(detailHost);
             }

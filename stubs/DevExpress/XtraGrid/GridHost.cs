@@ -14,7 +14,7 @@ namespace DevExpress.XtraGrid
 {
     internal class GridHost : Panel
     {
-        private readonly DataGridView grid = new DataGridView();
+        private readonly HostGrid grid = new HostGrid();
         private readonly Label footer = new Label { Dock = DockStyle.Bottom, Height = 20, TextAlign = ContentAlignment.MiddleLeft };
         private GridView view;
         private bool filling;
@@ -36,6 +36,11 @@ namespace DevExpress.XtraGrid
                     grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             grid.DataError += (sender, e) => e.ThrowException = false;
+            grid.Rebound += (sender, e) =>
+            {
+                if (view != null)
+                    ShowFocus(view.FocusedRowHandle);
+            };
             Controls.Add(grid);
             Controls.Add(footer);
         }
@@ -105,7 +110,7 @@ namespace DevExpress.XtraGrid
         {
             footer.Text = string.Join("    ", value.VisibleColumns()
                 .Where(c => c.SummaryItem.SummaryType != SummaryItemType.None)
-                .Select(c => (c.Caption ?? c.FieldName) + ": " + string.Format(c.SummaryItem.DisplayFormat == "" ? "{0}" : c.SummaryItem.DisplayFormat, c.SummaryItem.SummaryValue)));
+                .Select(c => (c.Caption ?? c.FieldName) + ": " + string.Format(c.SummaryItem.DisplayFormat == "" ? "{0}" : c.SummaryItem.DisplayFormat, value.Summary(c))));
         }
 
         public void ShowFocus(int rowHandle)
@@ -154,7 +159,7 @@ namespace DevExpress.XtraGrid
 
         private void CurrentCellChanged(object sender, EventArgs e)
         {
-            if (filling || view == null)
+            if (filling || grid.Rebinding || view == null)
                 return;
             if (grid.CurrentCell != null)
                 view.FocusedGridColumn = (GridColumn)grid.Columns[grid.CurrentCell.ColumnIndex].Tag;
@@ -177,6 +182,33 @@ namespace DevExpress.XtraGrid
                 e.CellStyle.BackColor = appearance.BackColor;
             if (!appearance.ForeColor.IsEmpty)
                 e.CellStyle.ForeColor = appearance.ForeColor;
+        }
+    
+        // Mono's DataGridView moves its current cell when it gets a handle or a binding context; the view's
+        // focused row stays as it was and is shown again afterwards.
+        private class HostGrid : DataGridView
+        {
+            public bool Rebinding { get; private set; }
+
+            public event EventHandler Rebound;
+
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                Rebind(() => base.OnHandleCreated(e));
+            }
+
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                Rebind(() => base.OnBindingContextChanged(e));
+            }
+
+            private void Rebind(Action action)
+            {
+                Rebinding = true;
+                action();
+                Rebinding = false;
+                Rebound?.Invoke(this, EventArgs.Empty);
+            }
         }
     }
 }

@@ -158,11 +158,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
         }
 
-        internal object Summary(SummaryItemType type, string fieldName)
+        internal object Summary(GridColumn column)
         {
-            if (type == SummaryItemType.Count)
+            string fieldName = column.SummaryItem.FieldName == "" ? column.FieldName : column.SummaryItem.FieldName;
+            if (column.SummaryItem.SummaryType == SummaryItemType.Count)
                 return RowCount;
-            if (type != SummaryItemType.Sum)
+            if (column.SummaryItem.SummaryType != SummaryItemType.Sum)
                 return null;
             decimal sum = 0;
             for (int i = 0; i < RowCount; i++)
