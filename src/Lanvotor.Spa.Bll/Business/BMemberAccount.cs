@@ -1,6 +1,14 @@
+using System.Collections.Generic;
+using Lanvotor.Spa.Model.Business;
+
 namespace Lanvotor.Spa.Bll.Business
 {
     public class BMemberAccount
     {
+        /// <summary>会员账户（套餐），strWhere 以 " AND ..." 给出。</summary>
+        public List<MemberAccountInfo> GetModelList(string strWhere)
+        {
+            return DbHelperSQL.GetModelList<MemberAccountInfo>("select * from MemberAccount where 1=1" + strWhere);
+        }
     }
 }
