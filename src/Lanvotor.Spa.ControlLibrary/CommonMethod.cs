@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace Lanvotor.Spa.ControlLibrary
 {
@@ -12,6 +13,12 @@ namespace Lanvotor.Spa.ControlLibrary
         public static void SetControlToopTipText(Control control, string text)
         {
             m_ToolTip.SetToolTip(control, text);
+        }
+
+        /// <summary>焦点行在数据源中的序号；无焦点行时为 -1。</summary>
+        public static int GetDataSourceRowIndex(GridView view)
+        {
+            return view.GetDataSourceRowIndex(view.FocusedRowHandle);
         }
 
         /// <summary>只允许输入数字、小数点和退格。</summary>
