@@ -10,5 +10,11 @@ namespace Lanvotor.Spa.Bll.Business
         {
             return DbHelperSQL.GetModelList<MemberAccountInfo>("select * from MemberAccount where 1=1" + strWhere);
         }
+
+        /// <summary>新增会员账户。</summary>
+        public void Add(MemberAccountInfo model)
+        {
+            DbHelperSQL.Insert("MemberAccount", model);
+        }
     }
 }
