@@ -475,6 +475,19 @@ create table Bed (
     分店名称 varchar(50)
 );
 
+-- 项目扣配料Form 的 DataSet（项目扣配料Bll.Save）
+create table 项目扣配料 (
+    配料ID uuid primary key,
+    流水号 varchar(50),
+    MXGuid uuid,
+    项目ID uuid,
+    物品编号ID uuid,
+    物品编号 varchar(50),
+    物品名称 varchar(100),
+    单位 varchar(20),
+    数量 numeric(18,2)
+);
+
 create table Log (
     日志ID uuid primary key default gen_random_uuid(),
     类别 varchar(50),

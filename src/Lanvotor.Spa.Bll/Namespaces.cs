@@ -4,11 +4,9 @@ namespace Lanvotor.Spa.Bll.Common { }
 namespace Lanvotor.Spa.Bll.CommonBLL { }
 namespace Lanvotor.Spa.Bll.Inventory { }
 namespace Lanvotor.Spa.Bll.Irregularity { }
-namespace Lanvotor.Spa.Bll.Item { }
 namespace Lanvotor.Spa.Bll.NotificationBll { }
 namespace Lanvotor.Spa.Bll.Personnel { }
 namespace Lanvotor.Spa.Bll.Person { }
-namespace Lanvotor.Spa.Bll.Product { }
 namespace Lanvotor.Spa.Bll.StateHandling { }
 namespace Lanvotor.Spa.Bll.SystemModule { }
 namespace Lanvotor.Spa.Comm { }
