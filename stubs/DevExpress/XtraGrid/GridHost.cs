@@ -1,5 +1,6 @@
 // Stand-in for DevExpress, written from its callers: shows a GridView in a DataGridView, with its footer
-// summaries in a line below. Edits in the cells are written back to the rows through the view.
+// summaries in a line below and, where the view shows a group panel, a strip above it (screens put buttons
+// there). Edits in the cells are written back to the rows through the view.
 using System;
 using System.Drawing;
 using System.Linq;
@@ -16,6 +17,7 @@ namespace DevExpress.XtraGrid
     {
         private readonly HostGrid grid = new HostGrid();
         private readonly Label footer = new Label { Dock = DockStyle.Bottom, Height = 20, TextAlign = ContentAlignment.MiddleLeft };
+        private readonly Label groupPanel = new Label { Dock = DockStyle.Top, Height = 40, TextAlign = ContentAlignment.MiddleLeft };
         private GridView view;
         private bool filling;
 
@@ -43,6 +45,7 @@ namespace DevExpress.XtraGrid
             };
             Controls.Add(grid);
             Controls.Add(footer);
+            Controls.Add(groupPanel);
         }
 
         public ContextMenuStrip GridMenu
@@ -69,12 +72,15 @@ namespace DevExpress.XtraGrid
             if (value == null)
             {
                 footer.Visible = false;
+                groupPanel.Visible = false;
                 return;
             }
             grid.ReadOnly = !value.OptionsBehavior.Editable;
             grid.MultiSelect = value.OptionsSelection.MultiSelect;
             grid.RowHeadersVisible = value.OptionsView.ShowIndicator;
             footer.Visible = value.OptionsView.ShowFooter;
+            groupPanel.Visible = value.OptionsView.ShowGroupPanel;
+            groupPanel.Text = value.GroupPanelText;
             foreach (GridColumn column in value.VisibleColumns())
                 grid.Columns.Add(CreateColumn(value, column));
         }

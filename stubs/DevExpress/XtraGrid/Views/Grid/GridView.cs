@@ -193,7 +193,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 shownRowCount = RowCount;
                 RowCountChanged?.Invoke(this, EventArgs.Empty);
             }
-            Focus(RowCount == 0 ? -1 : reset || focusedRowHandle < 0 ? 0 : Math.Min(focusedRowHandle, RowCount - 1), reset);
+            Focus(RowCount == 0 ? -1 : reset || focusedRowHandle < 0 ? 0 : Math.Min(focusedRowHandle, RowCount - 1), reset && RowCount > 0);
             if (GridControl != null)
                 GridControl.ShowDetail(this);
         }
