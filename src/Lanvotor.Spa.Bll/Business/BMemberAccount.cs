@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Lanvotor.Spa.Model.Business;
 
@@ -15,6 +16,12 @@ namespace Lanvotor.Spa.Bll.Business
         public void Add(MemberAccountInfo model)
         {
             DbHelperSQL.Insert("MemberAccount", model);
+        }
+
+        /// <summary>一个会员账户；没有时为 null。</summary>
+        public MemberAccountInfo GetModel(Guid 会员账户ID)
+        {
+            return DbHelperSQL.GetModel<MemberAccountInfo>("select * from MemberAccount where 会员账户ID=@p0", 会员账户ID);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Lanvotor.Spa.Model.Business;
 
 namespace Lanvotor.Spa.Bll.Business
@@ -8,6 +9,12 @@ namespace Lanvotor.Spa.Bll.Business
         public void Add(MemberAccountBindItemInfo model)
         {
             DbHelperSQL.Insert("MemberAccountBindItem", model);
+        }
+
+        /// <summary>会员账户绑定的项目与产品，strWhere 以 " AND ..." 给出。</summary>
+        public List<MemberAccountBindItemInfo> GetModelList(string strWhere)
+        {
+            return DbHelperSQL.GetModelList<MemberAccountBindItemInfo>("select * from MemberAccountBindItem where 1=1" + strWhere);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Lanvotor.Spa.Model.CommonModel;
 
 namespace Lanvotor.Spa.Bll.CommonBll
@@ -15,6 +16,17 @@ namespace Lanvotor.Spa.Bll.CommonBll
                     DbHelperSQL.Insert("MemberPresentMoneyArea", area);
                 }
             }
+        }
+
+        /// <summary>赠送金额，strWhere 以 " AND ..." 给出；每条带上它可用的项目类别。</summary>
+        public List<MemberPresentMoneyInfo> GetModelList(string strWhere)
+        {
+            List<MemberPresentMoneyInfo> list = DbHelperSQL.GetModelList<MemberPresentMoneyInfo>("select * from MemberPresentMoney where 1=1" + strWhere);
+            foreach (MemberPresentMoneyInfo model in list)
+            {
+                model.MemberPresentMoneyAreaInfoList = DbHelperSQL.GetModelList<MemberPresentMoneyAreaInfo>("select * from MemberPresentMoneyArea where 赠金ID=@p0", model.赠金ID);
+            }
+            return list;
         }
     }
 }

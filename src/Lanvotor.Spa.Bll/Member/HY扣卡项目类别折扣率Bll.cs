@@ -1,3 +1,4 @@
+using System;
 using Lanvotor.Spa.Model.Member;
 
 namespace Lanvotor.Spa.Bll.Member
@@ -8,6 +9,12 @@ namespace Lanvotor.Spa.Bll.Member
         public void Add(HY扣卡项目类别折扣率Info model)
         {
             DbHelperSQL.Insert("HY扣卡项目类别折扣率", model);
+        }
+
+        /// <summary>会员账户在某套餐下某折扣类别的折扣率；没有时为 null。</summary>
+        public HY扣卡项目类别折扣率Info GetModel(Guid 会员账户Id, Guid 套餐Id, Guid 折扣类别Id)
+        {
+            return DbHelperSQL.GetModel<HY扣卡项目类别折扣率Info>("select * from HY扣卡项目类别折扣率 where 会员账户Id=@p0 and 套餐Id=@p1 and 折扣类别Id=@p2", 会员账户Id, 套餐Id, 折扣类别Id);
         }
     }
 }
