@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using Lanvotor.Spa.Model.Business;
 
@@ -22,6 +23,43 @@ namespace Lanvotor.Spa.Bll.Business
         public MemberAccountInfo GetModel(Guid 会员账户ID)
         {
             return DbHelperSQL.GetModel<MemberAccountInfo>("select * from MemberAccount where 会员账户ID=@p0", 会员账户ID);
+        }
+
+        /// <summary>小票上的套餐信息：ids 为带引号、逗号分隔的会员账户ID，每个账户一行。</summary>
+        public ArrayList GetMemberCards(string ids)
+        {
+            ArrayList list = new ArrayList();
+            foreach (MemberAccountInfo model in GetModelList(" AND 会员账户ID in (" + ids + ")"))
+            {
+                string line = model.套餐名称 + ":\t余额" + model.套餐金额.ToString("N2");
+                if (model.套餐类型 == 1) line += "\t剩余" + (model.使用次数 - model.已用次数) + "次";
+                if (model.尾款 > 0) line += "\t尾款" + model.尾款.ToString("N2");
+                list.Add(line);
+            }
+            return list;
+        }
+
+        /// <summary>会员账户业务操作，按 OperatorType 处理 Smoney。</summary>
+        public void BusOperator(BusinessOperator model)
+        {
+            switch (model.OperatorType)
+            {
+                case "存款":
+                    DbHelperSQL.ExecuteSql("update MemberAccount set 套餐金额=套餐金额+@p0 where 会员账户ID=@p1", model.Smoney, model.MemberAccountID);
+                    break;
+                case "订金":
+                    DbHelperSQL.ExecuteSql("update Member set 订金=coalesce(订金,0)+@p0 where 会员编号=@p1", model.Smoney, model.MemberNo);
+                    break;
+                case "补交欠款":
+                    DbHelperSQL.ExecuteSql("update Member set 欠款=coalesce(欠款,0)-@p0 where 会员编号=@p1", model.Smoney, model.MemberNo);
+                    break;
+                case "补尾":
+                    // 购买时未付的部分从套餐金额移到了尾款，补上的尾款回到套餐金额
+                    DbHelperSQL.ExecuteSql("update MemberAccount set 尾款=尾款-@p0, 套餐金额=套餐金额+@p0 where 会员账户ID=@p1", (double)model.Smoney, model.MemberAccountID);
+                    break;
+                default:
+                    throw new ArgumentException("未知的业务操作: " + model.OperatorType);
+            }
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using Lanvotor.Spa.Model.Business;
 
 namespace Lanvotor.Spa.Bll.Business
 {
@@ -9,6 +11,26 @@ namespace Lanvotor.Spa.Bll.Business
         {
             DbHelperSQL.ExecuteSql("update SaleMain set 是否审核=@p1, 审核员=@p2, 审核日期=@p3 where 流水号=@p0",
                 流水号, 是否审核, 是否审核 ? 员工编号 : string.Empty, 是否审核 ? (object)DateTime.Now : null);
+        }
+
+        /// <summary>下一个流水号：时间戳 + 分店编号 + 三位序号。</summary>
+        public string GetFlowNo(string timeStamp, string 分店编号)
+        {
+            string prefix = timeStamp + 分店编号;
+            object max = DbHelperSQL.GetSingle("select max(流水号) from SaleMain where 流水号 like @p0 and length(流水号)=@p1", prefix + "%", prefix.Length + 3);
+            int next = max == null ? 1 : int.Parse(max.ToString().Substring(prefix.Length)) + 1;
+            return prefix + next.ToString("000");
+        }
+
+        public void Add(SaleMainInfo model)
+        {
+            DbHelperSQL.Insert("SaleMain", model);
+        }
+
+        /// <summary>收银单据：单据的每一行明细（结账日期, 项目名称, 单价, 数量, 金额）。</summary>
+        public DataSet Get收银单据(string 流水号)
+        {
+            return DbHelperSQL.Query("select m.结账日期, d.项目名称, d.单价, d.数量, d.合计 as 金额 from SaleMain m join SaleDetail d on d.流水号=m.流水号 where m.流水号=@p0", 流水号);
         }
     }
 }

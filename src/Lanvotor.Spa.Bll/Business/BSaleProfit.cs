@@ -28,5 +28,10 @@ namespace Lanvotor.Spa.Bll.Business
             }
             return count == list.Count;
         }
+
+        public void Add(SaleProfitInfo model)
+        {
+            DbHelperSQL.Insert("SaleProfit", model);
+        }
     }
 }

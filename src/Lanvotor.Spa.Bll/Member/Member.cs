@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data;
 using Lanvotor.Spa.Model.Member;
 
 namespace Lanvotor.Spa.Bll.Member
@@ -9,6 +10,12 @@ namespace Lanvotor.Spa.Bll.Member
         public List<MemberInfo> GetListArray(string whereCondition)
         {
             return DbHelperSQL.GetModelList<MemberInfo>("select * from Member where " + whereCondition);
+        }
+
+        /// <summary>会员本月已结账的消费：次数 ConsumeTime 与金额 ConsumeMoney。</summary>
+        public DataTable GetDateTable(string 会员编号)
+        {
+            return DbHelperSQL.Query("select count(*) as ConsumeTime, coalesce(sum(应收款),0) as ConsumeMoney from SaleMain where 会员编号=@p0 and 是否结账 and date_trunc('month',结账日期)=date_trunc('month',now())", 会员编号).Tables[0];
         }
     }
 }
