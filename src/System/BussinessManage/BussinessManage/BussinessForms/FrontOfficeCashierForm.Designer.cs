@@ -451,6 +451,9 @@ namespace BusinessManage
             this.类别名称TreeListColumn});
             this.ItemTypeTreeList.Dock = System.Windows.Forms.DockStyle.Right;
             this.ItemTypeTreeList.Name = "ItemTypeTreeList";
+            this.ItemTypeTreeList.KeyFieldName = "项目类别ID";
+            this.ItemTypeTreeList.ParentFieldName = "上级类别ID";
+            this.ItemTypeTreeList.StateImageList = this.imageList1;
             this.ItemTypeTreeList.Size = new System.Drawing.Size(240, 154);
             this.ItemTypeTreeList.GetStateImage += this.ItemTypeTreeList_GetStateImage;
             this.ItemTypeTreeList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ItemTypeTreeList_KeyDown);
