@@ -13,4 +13,3 @@ namespace Lanvotor.Spa.CommonForms { }
 namespace Lanvotor.Spa.ControlLibrary.CustomControl { }
 namespace Lanvotor.Spa.Member { }
 namespace Lanvotor.Spa.Utility.Tools { }
-namespace MemberForms { }

@@ -1,0 +1,30 @@
+using System.Drawing;
+using System.Drawing.Printing;
+
+namespace Lanvotor.Spa.Utility
+{
+    /// <summary>
+    /// 把小票文字打印到默认打印机。
+    /// </summary>
+    public class PrintService
+    {
+        private readonly string m_Content;
+
+        public PrintService(string content)
+        {
+            m_Content = content;
+        }
+
+        public void Print()
+        {
+            using (PrintDocument document = new PrintDocument())
+            using (Font font = new Font("SimSun", 9))
+            using (StringFormat format = new StringFormat())
+            {
+                format.SetTabStops(0, new float[] { 60, 60, 60 });
+                document.PrintPage += (sender, e) => e.Graphics.DrawString(m_Content, font, Brushes.Black, e.MarginBounds.Location, format);
+                document.Print();
+            }
+        }
+    }
+}
