@@ -29,6 +29,7 @@ namespace Lanvotor.Spa.Bll.Business
         public ArrayList GetMemberCards(string ids)
         {
             ArrayList list = new ArrayList();
+            if (ids == string.Empty) return list;
             foreach (MemberAccountInfo model in GetModelList(" AND 会员账户ID in (" + ids + ")"))
             {
                 string line = model.套餐名称 + ":\t余额" + model.套餐金额.ToString("N2");

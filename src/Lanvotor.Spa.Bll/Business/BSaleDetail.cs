@@ -1,12 +1,36 @@
+using System;
 using Lanvotor.Spa.Model.Business;
 
 namespace Lanvotor.Spa.Bll.Business
 {
     public class BSaleDetail
     {
+        /// <summary>保存一行明细；划卡的行随之从所划的账户扣除（见 Charge）。</summary>
         public void Add(SaleDetailInfo model)
         {
             DbHelperSQL.Insert("SaleDetail", model);
+            if (model.是否划卡 && model.划卡GUID != Guid.Empty)
+            {
+                Charge(model);
+            }
+        }
+
+        /// <summary>
+        /// 划卡：扣产品账户的行（扣套合）在产品账户上计一次使用；其余的行从会员账户（划卡GUID）的套餐金额中
+        /// 扣去划卡金额，在账户上计一次使用，有所绑定的项目时也在该项目上计一次。
+        /// </summary>
+        private static void Charge(SaleDetailInfo model)
+        {
+            if (model.扣套合)
+            {
+                DbHelperSQL.ExecuteSql("update MemberAccountBindProduct set 已用次数=coalesce(已用次数,0)+1 where ID=@p0", model.划卡GUID);
+                return;
+            }
+            DbHelperSQL.ExecuteSql("update MemberAccount set 套餐金额=套餐金额-@p1, 已用次数=coalesce(已用次数,0)+1 where 会员账户ID=@p0", model.划卡GUID, model.划卡金额);
+            if (model.MemberAccountBindItemID != Guid.Empty)
+            {
+                DbHelperSQL.ExecuteSql("update MemberAccountBindItem set 已用次数=coalesce(已用次数,0)+1 where 会员账户绑定项目ID=@p0", model.MemberAccountBindItemID);
+            }
         }
     }
 }
