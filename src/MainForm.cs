@@ -20,6 +20,15 @@ namespace BusinessManage
             销售ToolStripMenuItem = new ToolStripMenuItem("销售");
             会员卡ToolStripMenuItem = new ToolStripMenuItem("会员卡");
             menuStrip.Items.AddRange(new ToolStripItem[] { 收银ToolStripMenuItem, 销售ToolStripMenuItem, 会员卡ToolStripMenuItem });
+            AddMenu(会员卡ToolStripMenuItem, "挂失", () => new BusinessManage.MemberCard.CardLoseForm { Num = 0 });
+            AddMenu(会员卡ToolStripMenuItem, "启用", () => new BusinessManage.MemberCard.CardLoseForm { Num = 1 });
+            AddMenu(会员卡ToolStripMenuItem, "冻结", () => new BusinessManage.MemberCard.CardLoseForm { Num = 2 });
+            AddMenu(会员卡ToolStripMenuItem, "更改卡号", () => new BusinessManage.MemberCard.CardLoseForm { Num = 3 });
+            AddMenu(会员卡ToolStripMenuItem, "注销", () => new BusinessManage.MemberCard.CardLoseForm { Num = 4 });
+            AddMenu(会员卡ToolStripMenuItem, "找回密码", () => new BusinessManage.MemberCard.CardLoseForm { Num = 5 });
+            AddMenu(会员卡ToolStripMenuItem, "更改密码", () => new BusinessManage.MemberCard.CardLoseForm { Num = 6 });
+            AddMenu(会员卡ToolStripMenuItem, "补办会员卡", () => new BusinessManage.MemberCard.CardLoseForm { Num = 7 });
+            AddMenu(会员卡ToolStripMenuItem, "会员编号更改", () => new BusinessManage.MemberCard.CardLoseForm { Num = 8 });
             Controls.Add(menuStrip);
             MainMenuStrip = menuStrip;
             Text = "前台业务管理";

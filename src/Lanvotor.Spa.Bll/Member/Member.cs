@@ -17,5 +17,11 @@ namespace Lanvotor.Spa.Bll.Member
         {
             return DbHelperSQL.Query("select count(*) as ConsumeTime, coalesce(sum(应收款),0) as ConsumeMoney from SaleMain where 会员编号=@p0 and 是否结账 and date_trunc('month',结账日期)=date_trunc('month',now())", 会员编号).Tables[0];
         }
+
+        /// <summary>按会员ID更新会员（编号、卡号、表面号、密码也在此更改）。</summary>
+        public void Update(MemberInfo model)
+        {
+            DbHelperSQL.Update("Member", model, "会员ID");
+        }
     }
 }
