@@ -20,6 +20,8 @@ namespace BusinessManage
             销售ToolStripMenuItem = new ToolStripMenuItem("销售");
             会员卡ToolStripMenuItem = new ToolStripMenuItem("会员卡");
             menuStrip.Items.AddRange(new ToolStripItem[] { 收银ToolStripMenuItem, 销售ToolStripMenuItem, 会员卡ToolStripMenuItem });
+            AddMenu(收银ToolStripMenuItem, "即时订单", () => new OrderInfoForm());
+            AddMenu(收银ToolStripMenuItem, "消费明细", () => new 消费明细查询Form());
             AddMenu(会员卡ToolStripMenuItem, "挂失", () => new BusinessManage.MemberCard.CardLoseForm { Num = 0 });
             AddMenu(会员卡ToolStripMenuItem, "启用", () => new BusinessManage.MemberCard.CardLoseForm { Num = 1 });
             AddMenu(会员卡ToolStripMenuItem, "冻结", () => new BusinessManage.MemberCard.CardLoseForm { Num = 2 });

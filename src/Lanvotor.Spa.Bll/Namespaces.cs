@@ -4,7 +4,6 @@ namespace Lanvotor.Spa.Bll.Common { }
 namespace Lanvotor.Spa.Bll.CommonBLL { }
 namespace Lanvotor.Spa.Bll.Inventory { }
 namespace Lanvotor.Spa.Bll.Irregularity { }
-namespace Lanvotor.Spa.Bll.NotificationBll { }
 namespace Lanvotor.Spa.Bll.Person { }
 namespace Lanvotor.Spa.Bll.StateHandling { }
 namespace Lanvotor.Spa.Bll.SystemModule { }

@@ -104,8 +104,8 @@ namespace BusinessManage
             m_SaleMailDataSet.Relations.Add("消费明细",
                 m_SaleMailDataSet.Tables["SaleMain"].Columns["流水号"],
                 m_SaleMailDataSet.Tables["SaleDetail"].Columns["流水号"]);
-            BeginInvoke(new EventHandler(BindDataSource), null);
-            BeginInvoke(new EventHandler(SetButtonVisibleState), true);
+            BeginInvoke(new EventHandler(BindDataSource), null, EventArgs.Empty);
+            BeginInvoke(new EventHandler(SetButtonVisibleState), true, EventArgs.Empty);
         }
         #endregion
 
@@ -132,6 +132,7 @@ namespace BusinessManage
         {
             m_分店编号 = Lanvotor.Spa.Bll.SystemSettings.Permissions.EmployeeDetailsInfo.分店编号;
             m_Receiver.BroadcastEventHandler += new BroadcastEventHandler(m_Receiver_BroadcastEventHandler);
+            FormClosed += delegate { m_Receiver.BroadcastEventHandler -= new BroadcastEventHandler(m_Receiver_BroadcastEventHandler); };
         }
         #endregion
         #endregion

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using Lanvotor.Spa.Model.Business;
 
 namespace Lanvotor.Spa.Bll.Business
@@ -31,6 +33,18 @@ namespace Lanvotor.Spa.Bll.Business
             {
                 DbHelperSQL.ExecuteSql("update MemberAccountBindItem set 已用次数=coalesce(已用次数,0)+1 where 会员账户绑定项目ID=@p0", model.MemberAccountBindItemID);
             }
+        }
+
+        /// <summary>销售明细，strWhere 以 " AND ..." 给出。</summary>
+        public DataSet GetList(string strWhere)
+        {
+            return DbHelperSQL.Query("select * from SaleDetail where 1=1" + strWhere);
+        }
+
+        /// <summary>销售明细，strWhere 以 " AND ..." 给出。</summary>
+        public List<SaleDetailInfo> GetModelList(string strWhere)
+        {
+            return DbHelperSQL.GetModelList<SaleDetailInfo>("select * from SaleDetail where 1=1" + strWhere);
         }
     }
 }

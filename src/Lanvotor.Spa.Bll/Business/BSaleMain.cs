@@ -1,6 +1,6 @@
 using System;
-using System.Data;
 using System.Collections.Generic;
+using System.Data;
 using Lanvotor.Spa.Model.Business;
 
 namespace Lanvotor.Spa.Bll.Business
@@ -39,6 +39,12 @@ namespace Lanvotor.Spa.Bll.Business
         {
             DbHelperSQL.ExecuteSql("update SaleMain set 是否结账=true, 结账日期=@p1 where 流水号=@p0", 流水号, 结账日期);
             DbHelperSQL.ExecuteSql("update SaleProfit set 状态=true where 流水号=@p0", 流水号);
+        }
+
+        /// <summary>销售主表，strWhere 以 " AND ..." 给出。</summary>
+        public DataSet GetList(string strWhere)
+        {
+            return DbHelperSQL.Query("select * from SaleMain where 1=1" + strWhere);
         }
 
         /// <summary>收银单据，strWhere 以 " AND ..." 给出（可带 ORDER BY）。</summary>
