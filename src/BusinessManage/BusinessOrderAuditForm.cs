@@ -174,8 +174,8 @@ namespace BusinessManage
             m_SaleDetialTable.TableName = "SaleDetail";
             m_SaleMailDataSet.Tables.Add(m_SaleDetialTable);
             m_SaleMailDataSet.Relations.Add("消费明细", m_SaleMailDataSet.Tables["SaleMain"].Columns["流水号"], m_SaleMailDataSet.Tables["SaleDetail"].Columns["流水号"]);
-            this.BeginInvoke(new System.EventHandler(BindDataSource), null);
-            this.BeginInvoke(new System.EventHandler(SetButtonVisibleState), true);
+            this.BeginInvoke(new System.EventHandler(BindDataSource), this, EventArgs.Empty);
+            this.BeginInvoke(new System.EventHandler(SetButtonVisibleState), true, EventArgs.Empty);
         }
         #endregion
 
