@@ -103,6 +103,31 @@ namespace BusinessManage.Tests
         }
 
         [Fact]
+        public void PerformanceRowsOfALineAreSaved()
+        {
+            TestDb.Reset();
+            Sale("S1", "M001", Day);
+            DbHelperSQL.ExecuteSql("insert into EmployeeDetails (员工编号, 姓名, 职位名称, 分店编号) values ('1002', '李美', '美容师', '01')");
+            DbHelperSQL.ExecuteSql("insert into SaleProfit (YJGUID, MXGUID, 流水号, 员工编号, 姓名, 付现金业绩) select gen_random_uuid(), MXGuid, 流水号, '1002', '李美', 100 from SaleDetail");
+            GridView view;
+            var form = Search(out view);
+            Dialogs.Invoke(form, "gridView2_Click", view.GetVisibleDetailView(0), EventArgs.Empty);
+            Dialogs.Answer(dialog => dialog.AcceptButton.PerformClick());
+            Dialogs.Invoke(form, "bindingNavigatorAddNewItem_Click", form, EventArgs.Empty);
+            var texts = new List<string>();
+            Dialogs.Field<GridView>(form, "profitGridView").FocusedRowHandle = 0;
+            Dialogs.Answer(Dialogs.Close(DialogResult.Yes, texts));
+            Dialogs.Invoke(form, "bindingNavigatorDeleteItem_Click", form, EventArgs.Empty);
+            Dialogs.Answer(Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Invoke(form, "btnSave_Click", form, EventArgs.Empty);
+            Assert.Equal(new[] { "确定要删除员工 【李美】 的业绩吗?", "员工业绩保存成功" }, texts);
+            DataTable rows = DbHelperSQL.Query("select 员工编号, 付现金业绩, 流水号 from SaleProfit").Tables[0];
+            Assert.Single(rows.Rows);
+            Assert.Equal(new object[] { "1001", 100m, "S1" }, rows.Rows[0].ItemArray);
+            form.Dispose();
+        }
+
+        [Fact]
         public void SearchIsRefusedWithoutThePermission()
         {
             TestDb.Reset();
