@@ -58,6 +58,14 @@ namespace Lanvotor.Spa.Bll.Business
                     // 购买时未付的部分从套餐金额移到了尾款，补上的尾款回到套餐金额
                     DbHelperSQL.ExecuteSql("update MemberAccount set 尾款=尾款-@p0, 套餐金额=套餐金额+@p0 where 会员账户ID=@p1", (double)model.Smoney, model.MemberAccountID);
                     break;
+                case "注销套餐":
+                    // 套餐注销：余额清零，停用（前台收银只列 套餐状态=1 的卡）
+                    DbHelperSQL.ExecuteSql("update MemberAccount set 套餐金额=0, 套餐状态=false where 会员账户ID=@p0", model.MemberAccountID);
+                    break;
+                case "订金付款":
+                    // 以订金付款：付款（正）从订金中扣除，退款（负）返还到订金
+                    DbHelperSQL.ExecuteSql("update Member set 订金=coalesce(订金,0)-@p0 where 会员编号=@p1", model.Smoney, model.MemberNo);
+                    break;
                 default:
                     throw new ArgumentException("未知的业务操作: " + model.OperatorType);
             }

@@ -254,9 +254,9 @@ namespace BusinessManage.TuiKa
         {
             this.m_SaleMain = new SaleMainInfo();
             this.m_SaleMain.备注 = this.textBox备注说明.Text.Trim();
-            this.m_SaleMain.操作员 = (int)CommonAttribute.EmployeeInfo.员工编号;
+            this.m_SaleMain.操作员 = CommonAttribute.EmployeeInfo.员工编号;
             this.m_SaleMain.产品消费 = 0;
-            this.m_SaleMain.分店编号 = (int)(CommonAttribute.ShopInfo.分店编号);
+            this.m_SaleMain.分店编号 = (CommonAttribute.ShopInfo.分店编号);
             this.m_SaleMain.付现金 = 0;
             this.m_SaleMain.划卡 = 0;
             this.m_SaleMain.会员ID = this.m_MemberInfo.会员ID;
@@ -327,7 +327,7 @@ namespace BusinessManage.TuiKa
                 else
                 {
                     this.m_SaleMain.应收款 += Convert.ToDecimal(this.textEdit其它费用.Text);
-                    this.m_SaleMain.实收款 += Convert.ToDecimal(this.textEdit其它费用.Text);
+                    this.m_SaleMain.实收款 = Convert.ToDecimal(this.textEdit其它费用.Text);
                 }
                 this.textBox实际退款金额.Text = (this.m_MemberAccountModel.套餐金额 -
                                              Convert.ToDecimal(this.textEdit其它费用.Text)).ToString("N2");
