@@ -32,6 +32,7 @@ namespace BusinessManage
             AddMenu(会员卡ToolStripMenuItem, "更改密码", () => new BusinessManage.MemberCard.CardLoseForm { Num = 6 });
             AddMenu(会员卡ToolStripMenuItem, "补办会员卡", () => new BusinessManage.MemberCard.CardLoseForm { Num = 7 });
             AddMenu(会员卡ToolStripMenuItem, "会员编号更改", () => new BusinessManage.MemberCard.CardLoseForm { Num = 8 });
+            AddMenu(会员卡ToolStripMenuItem, "退卡", () => new BusinessManage.TuiKa.BackCardForm());
             Controls.Add(menuStrip);
             MainMenuStrip = menuStrip;
             Text = "前台业务管理";
