@@ -125,7 +125,7 @@ namespace DevExpress.XtraGrid
             GridView view = mainView as GridView;
             if (view == null)
                 return;
-            if (e.ListChangedType == ListChangedType.Reset)
+            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType >= ListChangedType.PropertyDescriptorAdded)
                 view.SetList(list);
             else
                 view.Populate(false);
