@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
@@ -9,6 +8,8 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using BusinessManage.EmployeeAchivement;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using Lanvotor.Spa.Bll;
 using Lanvotor.Spa.Model.Business;
 using Xunit;
@@ -46,42 +47,41 @@ namespace BusinessManage.Tests
             return Application.OpenForms[Application.OpenForms.Count - 1];
         }
 
-        /// <summary>等后台线程 "LoadData" 把订单绑上，返回 (流水号: 各明细名称)。</summary>
-        private static string[] WaitForOrders(Form form)
+        /// <summary>即时订单的表格：每张单据 "流水号:各明细名称"。</summary>
+        private static string[] Orders(Form form)
         {
-            var source = Dialogs.Field<BindingSource>(form, "订单BindingSource");
+            var view = Dialogs.Field<GridView>(form, "saleGridView");
+            var column = Dialogs.Field<GridColumn>(form, "gridColumn流水号");
+            return Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, column) + ":" + string.Join(",",
+                view.GetDataRow(i).GetChildRows("消费明细").Select(d => d["项目名称"]).OrderBy(n => n))).ToArray();
+        }
+
+        /// <summary>等后台线程 "LoadData" 把订单绑上表格。</summary>
+        private static void AssertOrders(Form form, params string[] expected)
+        {
             var watch = Stopwatch.StartNew();
-            while (source.DataSource == null && watch.ElapsedMilliseconds < 10000)
+            while (!Orders(form).SequenceEqual(expected) && watch.ElapsedMilliseconds < 10000)
             {
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
-            return source.Cast<DataRowView>().Select(r => r["流水号"] + ":" + string.Join(",",
-                r.CreateChildView("消费明细").Cast<DataRowView>().Select(d => d["项目名称"]).OrderBy(n => n))).ToArray();
+            Assert.Equal(expected, Orders(form));
         }
 
         [Fact]
-        public void RefreshShowsTodaysSalesOfTheShopWithTheirLines()
+        public void RefreshShowsTodaysSalesOfTheShopAndABroadcastReloadsForTheShopItNames()
         {
             InsertSales();
             var form = OpenFromMenu("即时订单");
             Assert.IsType<OrderInfoForm>(form);
             Dialogs.Field<ToolStripButton>(form, "刷新ToolStripButton").PerformClick();
-            Assert.Equal(new[] { "T1:洁面乳,面部护理" }, WaitForOrders(form));
-            form.Close();
-        }
-
-        [Fact]
-        public void BroadcastReloadsForTheShopItNames()
-        {
-            InsertSales();
-            var form = OpenFromMenu("即时订单");
+            AssertOrders(form, "T1:洁面乳,面部护理");
             using (var sender = new UdpClient())
             {
                 byte[] message = Encoding.UTF8.GetBytes("02");
                 sender.Send(message, message.Length, new IPEndPoint(IPAddress.Loopback, int.Parse(ConfigurationManager.AppSettings["广播端口"])));
             }
-            Assert.Equal(new[] { "T2:全身SPA" }, WaitForOrders(form));
+            AssertOrders(form, "T2:全身SPA");
             form.Close();
         }
 
