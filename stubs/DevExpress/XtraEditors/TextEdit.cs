@@ -17,6 +17,8 @@ namespace DevExpress.XtraEditors
             properties.Owner = this;
         }
 
+        private string acceptedText = "";
+
         public RepositoryItemTextEdit Properties { get; }
         public string ToolTip { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
@@ -25,6 +27,18 @@ namespace DevExpress.XtraEditors
         {
             get { return Text; }
             set { Text = Convert.ToString(value); }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!Properties.Mask.Accepts(Text))
+            {
+                Text = acceptedText;
+                SelectionStart = Text.Length;
+                return;
+            }
+            acceptedText = Text;
+            base.OnTextChanged(e);
         }
     }
 }
