@@ -73,10 +73,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        // Best fit measures the rows' current values, so it shows them first.
         public void BestFitColumns()
         {
-            if (Host != null)
-                Host.BestFit();
+            if (Host == null)
+                return;
+            Host.Fill(this);
+            Host.BestFit();
         }
 
         public void RefreshData()
