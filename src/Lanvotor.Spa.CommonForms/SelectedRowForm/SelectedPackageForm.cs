@@ -7,7 +7,7 @@ using Lanvotor.Spa.Model.Package;
 namespace Lanvotor.Spa.CommonForms.SelectedRowForm
 {
     /// <summary>
-    /// 选择套餐：列出未禁用的套餐，确定或双击后返回 SelectedPackageModel。
+    /// 选择套餐：列出未禁用的套餐（赠送的子套餐随其上级套餐，不单列），确定或双击后返回 SelectedPackageModel。
     /// </summary>
     public class SelectedPackageForm : Form
     {
@@ -31,6 +31,7 @@ namespace Lanvotor.Spa.CommonForms.SelectedRowForm
             dataGridView1.Dock = DockStyle.Top;
             dataGridView1.Height = 330;
             dataGridView1.AutoGenerateColumns = false;
+            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             dataGridView1.ReadOnly = true;
             dataGridView1.AllowUserToAddRows = false;
             dataGridView1.MultiSelect = false;
@@ -68,7 +69,7 @@ namespace Lanvotor.Spa.CommonForms.SelectedRowForm
 
         private void SelectedPackageForm_Load(object sender, EventArgs e)
         {
-            m_PackageInfoList = new BPackage().GetModelList(" AND 禁用 = 0 ORDER BY 套餐编号");
+            m_PackageInfoList = new BPackage().GetModelList(" AND 禁用 = 0 AND PID is null ORDER BY 套餐编号");
             dataGridView1.DataSource = m_PackageInfoList;
         }
 
