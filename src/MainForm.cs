@@ -23,6 +23,7 @@ namespace BusinessManage
             AddMenu(收银ToolStripMenuItem, "即时订单", () => new OrderInfoForm());
             AddMenu(收银ToolStripMenuItem, "消费明细", () => new 消费明细查询Form());
             AddMenu(收银ToolStripMenuItem, "单据审核", () => new BusinessOrderAuditForm());
+            AddMenu(销售ToolStripMenuItem, "购买套餐", () => new BuyPackageForm());
             AddMenu(会员卡ToolStripMenuItem, "挂失", () => new BusinessManage.MemberCard.CardLoseForm { Num = 0 });
             AddMenu(会员卡ToolStripMenuItem, "启用", () => new BusinessManage.MemberCard.CardLoseForm { Num = 1 });
             AddMenu(会员卡ToolStripMenuItem, "冻结", () => new BusinessManage.MemberCard.CardLoseForm { Num = 2 });

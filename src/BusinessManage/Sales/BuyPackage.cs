@@ -15,6 +15,7 @@ using Lanvotor.Spa.Utility;
 using Lanvotor.Spa.Model.CommonModel;
 using Lanvotor.Spa.Bll.CommonBll;
 using Lanvotor.Spa.CommonForms;
+using SelectedRowForm = Lanvotor.Spa.CommonForms.SelectedRowForm;
 using Lanvotor.Spa.Model.Personnel;
 using Lanvotor.Spa.ControlLibrary;
 using Lanvotor.Spa.Utility.Tools;
@@ -315,6 +316,7 @@ namespace BusinessManage
                 m_SaleDetailInfo.单价 = model.价格;
                 m_SaleDetailInfo.数量 = 1;
                 m_SaleDetailInfo.折扣率 = 1;
+                m_SaleDetailInfo.刷卡折扣 = 1;
                 m_SaleDetailInfo.折扣价 = 0;
                 m_SaleDetailInfo.合计 = m_SaleDetailInfo.单价 * m_SaleDetailInfo.数量 * m_SaleDetailInfo.折扣率;
                 m_SaleDetailInfo.备注 = model.备注;
@@ -908,6 +910,7 @@ namespace BusinessManage
                             }
                         }
 
+                        Guid p_会员账户ID = m_MemberAccountInfo.会员账户ID;
                         //赠送项目
                         m_PackageInfoList = new Lanvotor.Spa.Bll.Package.BPackage().GetModelList(string.Format(" AND PID='{0}'", tempModel.PackageInfo.套餐ID));
                         if (m_PackageInfoList != null)
@@ -993,7 +996,7 @@ namespace BusinessManage
                         foreach (DataRow rowTemp in m_DiscountPackageTable.Rows)
                         {
                             HY扣卡项目类别折扣率Info typeInfo = new HY扣卡项目类别折扣率Info();
-                            typeInfo.会员账户Id = m_MemberAccountInfo.会员账户ID;
+                            typeInfo.会员账户Id = p_会员账户ID;
                             typeInfo.套餐Id = tempModel.PackageInfo.套餐ID;
                             typeInfo.折扣类别Id = (Guid)rowTemp["ID"];
                             typeInfo.类别折扣率 =Convert.ToDecimal(rowTemp["Discount"]);
@@ -1254,6 +1257,7 @@ namespace BusinessManage
                             m_SaleDetailInfoList[index].计消耗 = Math.Round(m_SaleDetailInfoList[index].合计,1);
                             m_SaleDetailInfoList[index].计业绩 = 0;
                         }
+                        m_SaleDetailInfoList[index].划卡金额 = m_SaleDetailInfoList[index].计消耗;
 
                         m_SaleDetailInfoList[index].MemberAccountInfo = p_brushCardForm.SelectedMemberAccountModel;
                         m_SaleDetailInfoList[index].是否划卡 = true;
