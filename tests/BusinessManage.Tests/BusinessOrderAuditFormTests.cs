@@ -23,13 +23,20 @@ namespace BusinessManage.Tests
             DbHelperSQL.ExecuteSql("insert into SalePayforDetail (流水号, 现金) values (@p0, 100)", 流水号);
         }
 
-        /// <summary>Opens the screen, fills the filters, clicks 查询 and waits for the background search.</summary>
+        /// <summary>Opens the screen and searches.</summary>
         private static BusinessOrderAuditForm Search(out GridView view, string 会员编号 = "", Action<Form> answer = null)
         {
             var form = new BusinessOrderAuditForm();
             form.Show();
             if (answer != null)
                 Dialogs.Answer(answer);
+            view = Search(form, 会员编号);
+            return form;
+        }
+
+        /// <summary>Fills the filters, clicks 查询 and waits for the background search.</summary>
+        private static GridView Search(BusinessOrderAuditForm form, string 会员编号)
+        {
             Dialogs.Field<TextBox>(form, "textBox会员编号").Text = 会员编号;
             Dialogs.Field<DateTimePicker>(form, "dateTimePickerBegin").Value = Day.AddDays(-9);
             Dialogs.Field<DateTimePicker>(form, "dateTimePickerEnd").Value = Day.AddDays(21);
@@ -38,8 +45,7 @@ namespace BusinessManage.Tests
             for (DateTime end = DateTime.Now.AddSeconds(20); !search.Enabled && DateTime.Now < end; )
                 Application.DoEvents();
             Application.DoEvents();
-            view = Dialogs.Field<GridView>(form, "saleGridView");
-            return form;
+            return Dialogs.Field<GridView>(form, "saleGridView");
         }
 
         private static object Value(string 流水号, string column)
@@ -61,6 +67,9 @@ namespace BusinessManage.Tests
             Assert.Equal(1, view.RowCount);
             Assert.Equal("S1", view.GetDataRow(0)["流水号"]);
             Assert.Single(view.GetDataRow(0).GetChildRows("消费明细"));
+            view = Search(form, "M002");
+            Assert.Equal(1, view.RowCount);
+            Assert.Equal("S2", view.GetDataRow(0)["流水号"]);
             form.Dispose();
         }
 
