@@ -4,7 +4,7 @@ using System.Drawing.Printing;
 namespace Lanvotor.Spa.Utility
 {
     /// <summary>
-    /// 把小票文字打印到默认打印机。
+    /// 把小票文字打印到默认打印机；没有安装打印机时不打印。
     /// </summary>
     public class PrintService
     {
@@ -21,6 +21,10 @@ namespace Lanvotor.Spa.Utility
             using (Font font = new Font("SimSun", 9))
             using (StringFormat format = new StringFormat())
             {
+                if (!document.PrinterSettings.IsValid)
+                {
+                    return;
+                }
                 format.SetTabStops(0, new float[] { 60, 60, 60 });
                 document.PrintPage += (sender, e) => e.Graphics.DrawString(m_Content, font, Brushes.Black, e.MarginBounds.Location, format);
                 document.Print();
