@@ -166,7 +166,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             string fieldName = column.SummaryItem.FieldName == "" ? column.FieldName : column.SummaryItem.FieldName;
             if (column.SummaryItem.SummaryType == SummaryItemType.Count)
                 return RowCount;
-            if (column.SummaryItem.SummaryType != SummaryItemType.Sum)
+            TypeCode type = Type.GetTypeCode(FieldType(fieldName));
+            if (column.SummaryItem.SummaryType != SummaryItemType.Sum || type < TypeCode.SByte || type > TypeCode.Decimal)
                 return null;
             decimal sum = 0;
             for (int i = 0; i < RowCount; i++)
