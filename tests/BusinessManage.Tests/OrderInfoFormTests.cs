@@ -32,8 +32,8 @@ namespace BusinessManage.Tests
         private static void InsertSales()
         {
             TestDb.Reset();
-            DbHelperSQL.ExecuteSql(@"insert into SaleMain (流水号, 姓名, 应收款, 开单日期, 分店编号) values
-                ('T1', '张三', 280, now(), '01'), ('Y1', '李四', 99, now() - interval '1 day', '01'), ('T2', '王五', 500, now(), '02');
+            DbHelperSQL.ExecuteSql(@"insert into SaleMain (流水号, 会员编号, 姓名, 应收款, 开单日期, 分店编号) values
+                ('T1', 'M001', '张三', 280, now(), '01'), ('Y1', 'M002', '李四', 99, now() - interval '1 day', '01'), ('T2', 'M003', '王五', 500, now(), '02');
                 insert into SaleDetail (MXGuid, 流水号, 项目名称, 合计) values
                 ('11111111-1111-1111-1111-111111111111', 'T1', '面部护理', 200), (gen_random_uuid(), 'T1', '洁面乳', 80),
                 (gen_random_uuid(), 'Y1', '肩颈', 99), (gen_random_uuid(), 'T2', '全身SPA', 500)");
@@ -92,7 +92,12 @@ namespace BusinessManage.Tests
             var prompt = OpenFromMenu("消费明细");
             prompt.Controls.OfType<TextBox>().First().Text = "T1";
             prompt.Controls.OfType<TextBox>().Last().Text = "11111111-1111-1111-1111-111111111111";
+            Exception error = null;
+            ThreadExceptionEventHandler record = (s, e) => error = e.Exception; // Mono 把 Load 中的异常交给 ThreadException
+            Application.ThreadException += record;
             prompt.Controls.OfType<Button>().First().PerformClick();
+            Application.ThreadException -= record;
+            Assert.Null(error);
             var form = Application.OpenForms.OfType<Frm_SaleDetailInfo>().Single();
             Assert.Equal(new[] { "面部护理" }, form._NewTempList.Select(d => d.项目名称));
             var ticket = (System.Collections.Generic.List<SaleMainInfo>)Dialogs.Field<DevExpress.XtraGrid.GridControl>(form, "gridControl2").DataSource;
