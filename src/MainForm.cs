@@ -24,6 +24,10 @@ namespace BusinessManage
             AddMenu(收银ToolStripMenuItem, "消费明细", () => new 消费明细查询Form());
             AddMenu(收银ToolStripMenuItem, "单据审核", () => new BusinessOrderAuditForm());
             AddMenu(销售ToolStripMenuItem, "购买套餐", () => new BuyPackageForm());
+            AddMenu(销售ToolStripMenuItem, "储值卡充值", () => new DepositForm());
+            AddMenu(销售ToolStripMenuItem, "订金", () => new DingJinForm());
+            AddMenu(销售ToolStripMenuItem, "还欠款", () => new PaymentArrearageForm());
+            AddMenu(销售ToolStripMenuItem, "补尾款", () => new Frm_MendingMoney());
             AddMenu(会员卡ToolStripMenuItem, "挂失", () => new BusinessManage.MemberCard.CardLoseForm { Num = 0 });
             AddMenu(会员卡ToolStripMenuItem, "启用", () => new BusinessManage.MemberCard.CardLoseForm { Num = 1 });
             AddMenu(会员卡ToolStripMenuItem, "冻结", () => new BusinessManage.MemberCard.CardLoseForm { Num = 2 });
