@@ -28,6 +28,7 @@ namespace BusinessManage
             AddMenu(销售ToolStripMenuItem, "订金", () => new DingJinForm());
             AddMenu(销售ToolStripMenuItem, "还欠款", () => new PaymentArrearageForm());
             AddMenu(销售ToolStripMenuItem, "补尾款", () => new Frm_MendingMoney());
+            AddMenu(销售ToolStripMenuItem, "退货", () => new BusinessManage.TakeGoods.ReturnedGoodsForm());
             AddMenu(会员卡ToolStripMenuItem, "挂失", () => new BusinessManage.MemberCard.CardLoseForm { Num = 0 });
             AddMenu(会员卡ToolStripMenuItem, "启用", () => new BusinessManage.MemberCard.CardLoseForm { Num = 1 });
             AddMenu(会员卡ToolStripMenuItem, "冻结", () => new BusinessManage.MemberCard.CardLoseForm { Num = 2 });

@@ -25,6 +25,22 @@ namespace Lanvotor.Spa.Bll.Business
             return DbHelperSQL.GetModel<MemberAccountInfo>("select * from MemberAccount where 会员账户ID=@p0", 会员账户ID);
         }
 
+        /// <summary>从会员账户的套餐金额中扣去 model.套餐金额（负数即退回到卡上）。</summary>
+        public void UpdateDeductCard(MemberAccountInfo model)
+        {
+            DbHelperSQL.ExecuteSql("update MemberAccount set 套餐金额=套餐金额-@p0 where 会员账户ID=@p1", model.套餐金额, model.会员账户ID);
+        }
+
+        /// <summary>账户（及所绑定的项目）的已用次数加 times（负数即退回次数）。</summary>
+        public void UpdateUseTime(Guid 会员账户ID, Guid 会员账户绑定项目ID, int times)
+        {
+            DbHelperSQL.ExecuteSql("update MemberAccount set 已用次数=coalesce(已用次数,0)+@p1 where 会员账户ID=@p0", 会员账户ID, times);
+            if (会员账户绑定项目ID != Guid.Empty)
+            {
+                DbHelperSQL.ExecuteSql("update MemberAccountBindItem set 已用次数=coalesce(已用次数,0)+@p1 where 会员账户绑定项目ID=@p0", 会员账户绑定项目ID, times);
+            }
+        }
+
         /// <summary>小票上的套餐信息：ids 为带引号、逗号分隔的会员账户ID，每个账户一行。</summary>
         public ArrayList GetMemberCards(string ids)
         {

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Lanvotor.Spa.Model.Business;
 
@@ -9,6 +10,12 @@ namespace Lanvotor.Spa.Bll.Business
         public void Add(MemberAccountBindItemInfo model)
         {
             DbHelperSQL.Insert("MemberAccountBindItem", model);
+        }
+
+        /// <summary>一个会员账户绑定项目；没有时为 null。</summary>
+        public MemberAccountBindItemInfo GetModel(Guid 会员账户绑定项目ID)
+        {
+            return DbHelperSQL.GetModel<MemberAccountBindItemInfo>("select * from MemberAccountBindItem where 会员账户绑定项目ID=@p0", 会员账户绑定项目ID);
         }
 
         /// <summary>会员账户绑定的项目与产品，strWhere 以 " AND ..." 给出。</summary>

@@ -7,11 +7,15 @@ namespace Lanvotor.Spa.Bll.Business
 {
     public class BSaleDetail
     {
-        /// <summary>保存一行明细；划卡的行随之从所划的账户扣除（见 Charge）。</summary>
+        /// <summary>
+        /// 保存一行明细；划卡的行随之从所划的账户扣除（见 Charge）。退货单（先存的主表 消费类型 退货）的行不划卡：
+        /// 退货界面自己把金额和次数退回到卡上（UpdateDeductCard、UpdateUseTime）。
+        /// </summary>
         public void Add(SaleDetailInfo model)
         {
             DbHelperSQL.Insert("SaleDetail", model);
-            if (model.是否划卡 && model.划卡GUID != Guid.Empty)
+            if (model.是否划卡 && model.划卡GUID != Guid.Empty
+                && DbHelperSQL.GetSingle("select 1 from SaleMain where 流水号=@p0 and 消费类型='退货'", model.流水号) == null)
             {
                 Charge(model);
             }
