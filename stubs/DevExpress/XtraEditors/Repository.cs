@@ -1,5 +1,6 @@
 // Stand-in for DevExpress, written from its callers: the editors' settings (Properties) and the grid's
 // in-cell editors. A lookup shows its DataSource's DisplayMember and stores its ValueMember.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -89,9 +90,13 @@ namespace DevExpress.XtraEditors.Repository
             set { valueMember = value; Changed(); }
         }
 
+        // A grid whose column edits with this lookup shows the new list (it may be set after the grid is bound).
+        internal event EventHandler SourceChanged;
+
         private void Changed()
         {
             (Owner as GridLookUpEdit)?.Fill();
+            SourceChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 

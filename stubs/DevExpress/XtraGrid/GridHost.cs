@@ -82,7 +82,24 @@ namespace DevExpress.XtraGrid
             groupPanel.Visible = value.OptionsView.ShowGroupPanel;
             groupPanel.Text = value.GroupPanelText;
             foreach (GridColumn column in value.VisibleColumns())
+            {
                 grid.Columns.Add(CreateColumn(value, column));
+                RepositoryItemLookUpEdit lookUp = column.ColumnEdit as RepositoryItemLookUpEdit;
+                if (lookUp != null)
+                {
+                    lookUp.SourceChanged -= LookUpChanged;
+                    lookUp.SourceChanged += LookUpChanged;
+                }
+            }
+        }
+
+        private void LookUpChanged(object sender, EventArgs e)
+        {
+            if (view == null)
+                return;
+            Build(view);
+            Fill(view);
+            ShowFocus(view.FocusedRowHandle);
         }
 
         public void Fill(GridView value)
