@@ -52,5 +52,13 @@ namespace Lanvotor.Spa.Bll.Business
         {
             return DbHelperSQL.GetModelList<SaleMainInfo>("select * from SaleMain where 1=1" + strWhere);
         }
+
+        /// <summary>删除一张单据：其员工业绩、消费明细和单据本身。</summary>
+        public void Delete(string 流水号)
+        {
+            DbHelperSQL.ExecuteSql("delete from SaleProfit where 流水号=@p0", 流水号);
+            DbHelperSQL.ExecuteSql("delete from SaleDetail where 流水号=@p0", 流水号);
+            DbHelperSQL.ExecuteSql("delete from SaleMain where 流水号=@p0", 流水号);
+        }
     }
 }
