@@ -20,6 +20,7 @@ namespace BusinessManage
             销售ToolStripMenuItem = new ToolStripMenuItem("销售");
             会员卡ToolStripMenuItem = new ToolStripMenuItem("会员卡");
             menuStrip.Items.AddRange(new ToolStripItem[] { 收银ToolStripMenuItem, 销售ToolStripMenuItem, 会员卡ToolStripMenuItem });
+            AddMenu(收银ToolStripMenuItem, "前台收银", () => new FrontOfficeCashierForm());
             AddMenu(收银ToolStripMenuItem, "散客消费", () => new BusinessManage.Billing.CashRegisterDocumentForm("散客"));
             AddMenu(收银ToolStripMenuItem, "顾客体验", () => new BusinessManage.Billing.CashRegisterDocumentForm("体验"));
             AddMenu(收银ToolStripMenuItem, "即时订单", () => new OrderInfoForm());

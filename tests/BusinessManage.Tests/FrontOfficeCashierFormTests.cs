@@ -1,0 +1,137 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Lanvotor.Spa.Bll;
+using Lanvotor.Spa.Bll.Business;
+using Lanvotor.Spa.Model.Business;
+using Lanvotor.Spa.Model.Member;
+using Xunit;
+
+namespace BusinessManage.Tests
+{
+    public class FrontOfficeCashierFormTests
+    {
+        private static readonly Guid Account = Guid.NewGuid();
+        private static readonly Guid BindItem = Guid.NewGuid();
+
+        /// <summary>A member with a 1000 card (package TC01, 80% on the 面部 category), the item XM01 (300) bound to it, and the product CP01 (120).</summary>
+        private static MemberInfo NewMember(int 限制次数, int 已用次数)
+        {
+            TestDb.Reset();
+            var member = new MemberInfo { 会员ID = Guid.NewGuid(), 会员编号 = "M001", 姓名 = "张三", 会员卡卡号 = "K001", 卡状态 = "正常", 最后消费时间 = DateTime.Today };
+            DbHelperSQL.Insert("Member", member);
+            Guid package = Guid.NewGuid(), category = Guid.NewGuid(), item = Guid.NewGuid();
+            DbHelperSQL.ExecuteSql("insert into Package (套餐ID, 套餐编号, 套餐名称) values (@p0, 'TC01', '储值卡')", package);
+            DbHelperSQL.ExecuteSql("insert into MemberAccount (会员账户ID, 会员ID, 套餐编号, 套餐名称, 套餐类型, 套餐金额, 尾款, 使用次数, 已用次数, 消耗比例, 购买日期) values (@p0, @p1, 'TC01', '储值卡', 2, 1000, 0, 0, 0, 1, now())", Account, member.会员ID);
+            DbHelperSQL.ExecuteSql("insert into Item (项目ID, 项目编号, 项目名称, 销售单价, 扣卡折扣ID) values (@p0, 'XM01', '面部护理', 300, @p1)", item, category);
+            DbHelperSQL.ExecuteSql("insert into MemberAccountBindItem (会员账户绑定项目ID, 会员账户ID, 项目ID, 类型, 项目编号, 项目名称, 单价, 绑定价, 限制次数, 已用次数) values (@p0, @p1, @p2, '项目', 'XM01', '面部护理', 300, 0, @p3, @p4)", BindItem, Account, item, 限制次数, 已用次数);
+            DbHelperSQL.ExecuteSql("insert into HY扣卡项目类别折扣率 (会员账户Id, 套餐Id, 折扣类别Id, 类别折扣率) values (@p0, @p1, @p2, 80)", Account, package, category);
+            DbHelperSQL.ExecuteSql("insert into Product (物品编号ID, 物品编号, 物品名称, 单价) values (gen_random_uuid(), 'CP01', '保湿面霜', 120)");
+            return member;
+        }
+
+        /// <summary>Opens the bill, finds the member by number and shows the card's bound items.</summary>
+        private static FrontOfficeCashierForm OpenWithMember()
+        {
+            var form = new FrontOfficeCashierForm();
+            form.Show();
+            var search = Dialogs.Field<ButtonEdit>(form, "buttonEdit会员卡号");
+            search.Text = "M001";
+            search.ForeColor = Color.Black;
+            Dialogs.Invoke(form, "button会员进入_Click", form, EventArgs.Empty);
+            Dialogs.Invoke(form, "gridView1_Click", form, EventArgs.Empty);
+            return form;
+        }
+
+        private static Action<Form> Press(string handler)
+        {
+            return f => Dialogs.Invoke(f, handler, f, EventArgs.Empty);
+        }
+
+        private static object Value(string sql)
+        {
+            return DbHelperSQL.GetSingle(sql, Account, BindItem);
+        }
+
+        [Fact]
+        public void CheckOutChargesTheCardForABoundItemAndTakesCashForAProduct()
+        {
+            NewMember(10, 2);
+            var form = OpenWithMember();
+            Dialogs.Invoke(form, "gridView2_DoubleClick", form, EventArgs.Empty);
+            Dialogs.Answer(Press("button确定_Click"));
+            Dialogs.Invoke(form, "BuyProductSimpleButton_Click", form, EventArgs.Empty);
+            Assert.Equal(2, Dialogs.Field<GridView>(form, "OrderInfoGridView").RowCount);
+
+            var texts = new List<string>();
+            Dialogs.Answer(Press("button确定_Click"), Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Invoke(form, "button结账_Click", form, EventArgs.Empty);
+
+            Assert.Equal(new[] { "本次业务操作成功!" }, texts);
+            Assert.Equal(true, DbHelperSQL.GetSingle("select 是否结账 from SaleMain"));
+            Assert.Equal(360m, DbHelperSQL.GetSingle("select 应收款 from SaleMain"));
+            Assert.Equal(240m, DbHelperSQL.GetSingle("select 划卡金额 from SaleDetail where 是否划卡"));
+            Assert.Equal(120m, DbHelperSQL.GetSingle("select 现金 from SalePayforDetail"));
+            Assert.Equal(760m, Value("select 套餐金额 from MemberAccount where 会员账户ID=@p0"));
+            Assert.Equal(1, Value("select 已用次数 from MemberAccount where 会员账户ID=@p0"));
+            Assert.Equal(3, Value("select 已用次数 from MemberAccountBindItem where 会员账户绑定项目ID=@p1"));
+        }
+
+        [Fact]
+        public void AnOpenBillIsChargedOnceAndCheckedOutLater()
+        {
+            var member = NewMember(10, 2);
+            var form = OpenWithMember();
+            Dialogs.Invoke(form, "gridView2_DoubleClick", form, EventArgs.Empty);
+            var texts = new List<string>();
+            Dialogs.Answer(Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Invoke(form, "button保存_Click", form, EventArgs.Empty);
+
+            SaleMainInfo open = Assert.Single(new BSaleMain().GetModelList(" AND 是否结账='False'"));
+            Assert.Equal(760m, Value("select 套餐金额 from MemberAccount where 会员账户ID=@p0"));
+
+            List<SaleDetailInfo> lines = new BSaleDetail().GetModelList(" AND 流水号='" + open.流水号 + "'");
+            var profits = new Hashtable { { lines[0].MXGuid, new List<SaleProfitInfo>() } };
+            form = new FrontOfficeCashierForm(member, open, lines, profits) { IsCust = true };
+            form.Show();
+            Dialogs.Answer(Press("button确定_Click"), Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Invoke(form, "button结账_Click", form, EventArgs.Empty);
+
+            Assert.Equal(new[] { "本次业务操作成功!", "本次业务操作成功!" }, texts);
+            Assert.Empty(new BSaleMain().GetModelList(" AND 是否结账='False'"));
+            Assert.Equal(760m, Value("select 套餐金额 from MemberAccount where 会员账户ID=@p0"));
+            Assert.Equal(3, Value("select 已用次数 from MemberAccountBindItem where 会员账户绑定项目ID=@p1"));
+        }
+
+        [Fact]
+        public void RefusesADiscountOnACardLine()
+        {
+            NewMember(10, 2);
+            var form = OpenWithMember();
+            Dialogs.Invoke(form, "gridView2_DoubleClick", form, EventArgs.Empty);
+            var texts = new List<string>();
+            Dialogs.Answer(Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Invoke(form, "DisouctSimpleButton_Click", form, EventArgs.Empty);
+            Assert.Equal(new[] { "扣卡项目不允许打折!" }, texts);
+            Assert.Equal(240m, Dialogs.Field<List<SaleDetailInfo>>(form, "m_SaleDetailList")[0].合计);
+            form.Close();
+        }
+
+        [Fact]
+        public void RefusesAnItemWhoseUsesAreSpent()
+        {
+            NewMember(2, 2);
+            var form = OpenWithMember();
+            var texts = new List<string>();
+            Dialogs.Answer(Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Invoke(form, "gridView2_DoubleClick", form, EventArgs.Empty);
+            Assert.Equal(new[] { "您的卡已超过限制使用次数!" }, texts);
+            Assert.Equal(0, Dialogs.Field<GridView>(form, "OrderInfoGridView").RowCount);
+            form.Close();
+        }
+    }
+}
