@@ -41,6 +41,8 @@ namespace BusinessManage
             AddMenu(会员卡ToolStripMenuItem, "更改密码", () => new BusinessManage.MemberCard.CardLoseForm { Num = 6 });
             AddMenu(会员卡ToolStripMenuItem, "补办会员卡", () => new BusinessManage.MemberCard.CardLoseForm { Num = 7 });
             AddMenu(会员卡ToolStripMenuItem, "会员编号更改", () => new BusinessManage.MemberCard.CardLoseForm { Num = 8 });
+            AddMenu(会员卡ToolStripMenuItem, "会员卡变更", () => new BusinessManage.MemberCard.MemberCardChangeForm());
+            AddMenu(会员卡ToolStripMenuItem, "卡项变更", () => new BusinessManage.MemberCard.CardChangeManageForm());
             AddMenu(会员卡ToolStripMenuItem, "退卡", () => new BusinessManage.TuiKa.BackCardForm());
             Controls.Add(menuStrip);
             MainMenuStrip = menuStrip;

@@ -19,6 +19,23 @@ namespace Lanvotor.Spa.Bll.Business
             DbHelperSQL.Insert("MemberAccount", model);
         }
 
+        /// <summary>按会员账户ID更新会员账户的全部字段。</summary>
+        public void Update(MemberAccountInfo model)
+        {
+            DbHelperSQL.Update("MemberAccount", model, "会员账户ID");
+        }
+
+        /// <summary>
+        /// 删除会员账户及其绑定项目、类别折扣率；非赠送的套餐连同同一流水号下随它赠送的套餐一起删除。
+        /// </summary>
+        public void DeleteByFlowNo(string 流水号, Guid 会员账户ID, bool 是否赠送)
+        {
+            string ids = "select 会员账户ID from MemberAccount where 会员账户ID=@p1" + (是否赠送 ? "" : " or (流水号=@p0 and 是否赠送=true)");
+            DbHelperSQL.ExecuteSql("delete from MemberAccountBindItem where 会员账户ID in (" + ids + ")", 流水号, 会员账户ID);
+            DbHelperSQL.ExecuteSql("delete from HY扣卡项目类别折扣率 where 会员账户Id in (" + ids + ")", 流水号, 会员账户ID);
+            DbHelperSQL.ExecuteSql("delete from MemberAccount where 会员账户ID in (" + ids + ")", 流水号, 会员账户ID);
+        }
+
         /// <summary>一个会员账户；没有时为 null。</summary>
         public MemberAccountInfo GetModel(Guid 会员账户ID)
         {

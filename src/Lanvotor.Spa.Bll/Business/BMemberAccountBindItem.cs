@@ -23,5 +23,17 @@ namespace Lanvotor.Spa.Bll.Business
         {
             return DbHelperSQL.GetModelList<MemberAccountBindItemInfo>("select * from MemberAccountBindItem where 1=1" + strWhere);
         }
+
+        /// <summary>按会员账户绑定项目ID更新。</summary>
+        public void Update(MemberAccountBindItemInfo model)
+        {
+            DbHelperSQL.Update("MemberAccountBindItem", model, "会员账户绑定项目ID");
+        }
+
+        /// <summary>删除一个会员账户绑定项目。</summary>
+        public void Delete(Guid 会员账户绑定项目ID)
+        {
+            DbHelperSQL.ExecuteSql("delete from MemberAccountBindItem where 会员账户绑定项目ID=@p0", 会员账户绑定项目ID);
+        }
     }
 }
