@@ -528,6 +528,7 @@ namespace BusinessManage.MemberCard
                 if (SGF.ShowDialog() == DialogResult.OK)
                 {
                     m_ProductInfo = SGF.PublicProductInfo;
+                    m_MemberAccountBindItemInfo = new MemberAccountBindItemInfo();
 
                     m_MemberAccountBindItemInfo.项目ID = m_ProductInfo.物品编号ID;
                     m_MemberAccountBindItemInfo.项目编号 = m_ProductInfo.物品编号;
@@ -589,6 +590,7 @@ namespace BusinessManage.MemberCard
                 if (SGF.ShowDialog() == DialogResult.OK)
                 {
                     m_ProductInfo = SGF.PublicProductInfo;
+                    m_MemberAccountBindItemInfo = new MemberAccountBindItemInfo();
                     m_MemberAccountBindItemInfo.项目ID = m_ProductInfo.物品编号ID;
                     m_MemberAccountBindItemInfo.项目编号 = m_ProductInfo.物品编号;
                     m_MemberAccountBindItemInfo.项目类别 = m_ProductInfo.类别名称;
@@ -770,6 +772,7 @@ namespace BusinessManage.MemberCard
         /// </summary>
         private MemberAccountBindItemInfo SetMemberAccountItemModel(ItemInfo model)
         {
+            m_MemberAccountBindItemInfo = new MemberAccountBindItemInfo();
             m_MemberAccountBindItemInfo.项目ID = model.项目ID;
             m_MemberAccountBindItemInfo.项目编号 = model.项目编号;
             m_MemberAccountBindItemInfo.项目类别 = model.类别名称;

@@ -28,7 +28,6 @@ namespace BusinessManage.MemberCard
             dataGridView折扣率.SetBounds(12, 12, 360, 260);
             dataGridView折扣率.AllowUserToAddRows = false;
             dataGridView折扣率.AllowUserToDeleteRows = false;
-            dataGridView折扣率.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             dataGridView折扣率.DataBindingComplete += dataGridView折扣率_DataBindingComplete;
             dataGridView折扣率.DataSource = m_DataSet.Tables[0];
             button确定.Text = "确定";
@@ -58,7 +57,9 @@ namespace BusinessManage.MemberCard
                 column.ReadOnly = column.DataPropertyName != "类别折扣率";
             }
             dataGridView折扣率.Columns["类别折扣名称"].HeaderText = "折扣类别";
+            dataGridView折扣率.Columns["类别折扣名称"].Width = 180;
             dataGridView折扣率.Columns["类别折扣率"].HeaderText = "折扣率(%)";
+            dataGridView折扣率.Columns["类别折扣率"].Width = 120;
         }
 
         private void button确定_Click(object sender, EventArgs e)

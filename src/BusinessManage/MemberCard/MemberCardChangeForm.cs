@@ -189,10 +189,10 @@ namespace BusinessManage.MemberCard
             this.txt转卡比率.Text = this.m_MemberAccountInfo.可转卡比率.ToString("F1");
             this.textBox备注.Text = this.m_MemberAccountInfo.备注;
 
-            this.dtpBuyTime.Text = this.m_MemberAccountInfo.购买日期.ToShortDateString();
+            this.dtpBuyTime.Value = this.m_MemberAccountInfo.购买日期.Date;
             if (this.m_MemberAccountInfo.使用日期.HasValue)
             {
-                this.dtpUseTime.Text = this.m_MemberAccountInfo.使用日期.ToString();
+                this.dtpUseTime.Value = this.m_MemberAccountInfo.使用日期.Value;
                 this.dtpUseTime.Checked = true;
             }
             else
