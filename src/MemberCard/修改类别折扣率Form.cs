@@ -64,7 +64,7 @@ namespace BusinessManage.MemberCard
 
         private void button确定_Click(object sender, EventArgs e)
         {
-            if (Validate() && dataGridView折扣率.EndEdit())
+            if (dataGridView折扣率.EndEdit())
             {
                 BindingContext[m_DataSet.Tables[0]].EndCurrentEdit();
                 DialogResult = DialogResult.OK;
