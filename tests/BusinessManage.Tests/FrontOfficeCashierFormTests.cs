@@ -108,6 +108,22 @@ namespace BusinessManage.Tests
         }
 
         [Fact]
+        public void ConsumingTheProductAccountCountsAUseAndTakesNoCash()
+        {
+            var member = NewMember(10, 2);
+            DbHelperSQL.ExecuteSql("insert into MemberAccountBindProduct (ID, 会员ID, 产品编号, 产品名称, 单价, 绑定价, 数量, 限制次数, 已用次数, 购买日期, 生产日期) values (gen_random_uuid(), @p0, 'CP01', '保湿面霜', 120, 100, 5, 5, 1, now(), now())", member.会员ID);
+            var form = OpenWithMember();
+            Dialogs.Invoke(form, "gridView4_DoubleClick", form, EventArgs.Empty);
+            Dialogs.Answer(Press("button确定_Click"), Dialogs.Close(DialogResult.OK));
+            Dialogs.Invoke(form, "button结账_Click", form, EventArgs.Empty);
+
+            Assert.Equal(2, DbHelperSQL.GetSingle("select 已用次数 from MemberAccountBindProduct"));
+            Assert.Equal(0m, DbHelperSQL.GetSingle("select 现金 from SalePayforDetail"));
+            Assert.Equal(0m, DbHelperSQL.GetSingle("select 欠款 from SalePayforDetail"));
+            Assert.Equal(1000m, Value("select 套餐金额 from MemberAccount where 会员账户ID=@p0"));
+        }
+
+        [Fact]
         public void RefusesADiscountOnACardLine()
         {
             NewMember(10, 2);

@@ -320,7 +320,7 @@ namespace BusinessManage
             m_SaleDetailModel.剩余次数 = model.剩余次数;
             m_SaleDetailModel.扣套合 = true;
 
-            m_SaleDetailModel.计消耗 = m_SaleDetailModel.合计;
+            m_SaleDetailModel.计消耗 = m_SaleDetailModel.划卡金额 = m_SaleDetailModel.合计;
 
             if (!IsExistOfSaleDetailModel(m_SaleDetailModel, true))
             {
