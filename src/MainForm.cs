@@ -23,6 +23,7 @@ namespace BusinessManage
             AddMenu(收银ToolStripMenuItem, "前台收银", () => new FrontOfficeCashierForm());
             AddMenu(收银ToolStripMenuItem, "散客消费", () => new BusinessManage.Billing.CashRegisterDocumentForm("散客"));
             AddMenu(收银ToolStripMenuItem, "顾客体验", () => new BusinessManage.Billing.CashRegisterDocumentForm("体验"));
+            AddMenu(收银ToolStripMenuItem, "在店顾客", () => new MemberOnServicesForm());
             AddMenu(收银ToolStripMenuItem, "即时订单", () => new OrderInfoForm());
             AddMenu(收银ToolStripMenuItem, "消费明细", () => new 消费明细查询Form());
             AddMenu(收银ToolStripMenuItem, "单据审核", () => new BusinessOrderAuditForm());
