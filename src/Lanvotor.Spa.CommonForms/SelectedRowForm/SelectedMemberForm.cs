@@ -8,18 +8,15 @@ namespace Lanvotor.Spa.CommonForms.SelectedRowForm
     /// <summary>
     /// 选择会员：按编号、姓名、简码、电话、手机或卡号查找（或从给定的会员中选），确定或双击后返回 SelectedMemberModel。
     /// </summary>
-    public class SelectedMemberForm : Form
+    public class SelectedMemberForm : GridSelectForm<MemberInfo>
     {
         private TextBox textBox查询;
         private Button button查询;
-        private DataGridView dataGridView1;
-        private Button button确定;
-        private Button button取消;
-        private List<MemberInfo> m_MemberInfoList;
 
-        public MemberInfo SelectedMemberModel { get; private set; }
+        public MemberInfo SelectedMemberModel { get { return Selected; } }
 
         public SelectedMemberForm()
+            : base("选择会员", 700)
         {
             InitializeComponent();
             Load += (sender, e) => Search();
@@ -27,11 +24,12 @@ namespace Lanvotor.Spa.CommonForms.SelectedRowForm
 
         /// <summary>从查到的多个会员中选一个；isSearchResult 时不再显示查询框。</summary>
         public SelectedMemberForm(List<MemberInfo> memberInfoList, bool isSearchResult)
+            : base("选择会员", 700)
         {
             InitializeComponent();
             textBox查询.Visible = button查询.Visible = !isSearchResult;
-            m_MemberInfoList = memberInfoList;
-            dataGridView1.DataSource = m_MemberInfoList;
+            m_List = memberInfoList;
+            dataGridView1.DataSource = m_List;
         }
 
         private void InitializeComponent()
@@ -39,21 +37,14 @@ namespace Lanvotor.Spa.CommonForms.SelectedRowForm
             Label label1 = new Label { Text = "查询：", AutoSize = true };
             textBox查询 = new TextBox();
             button查询 = new Button();
-            dataGridView1 = new DataGridView();
-            button确定 = new Button();
-            button取消 = new Button();
             label1.Location = new System.Drawing.Point(8, 12);
             textBox查询.SetBounds(50, 8, 250, 21);
             textBox查询.KeyDown += (sender, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; Search(); } };
             button查询.Text = "查询";
             button查询.SetBounds(310, 6, 75, 25);
             button查询.Click += (sender, e) => Search();
+            dataGridView1.Dock = DockStyle.None;
             dataGridView1.SetBounds(0, 36, 700, 300);
-            dataGridView1.AutoGenerateColumns = false;
-            dataGridView1.ReadOnly = true;
-            dataGridView1.AllowUserToAddRows = false;
-            dataGridView1.MultiSelect = false;
-            dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             AddColumn("会员编号", "编号");
             AddColumn("姓名", "姓名");
             AddColumn("性别", "性别");
@@ -61,51 +52,15 @@ namespace Lanvotor.Spa.CommonForms.SelectedRowForm
             AddColumn("会员卡卡号", "卡号");
             AddColumn("卡状态", "卡状态");
             AddColumn("分店名称", "开户分店");
-            dataGridView1.CellDoubleClick += dataGridView1_CellDoubleClick;
-            button确定.Text = "确定";
-            button确定.SetBounds(530, 345, 75, 25);
-            button确定.Click += button确定_Click;
-            button取消.Text = "取消";
-            button取消.SetBounds(615, 345, 75, 25);
-            button取消.DialogResult = DialogResult.Cancel;
-            ClientSize = new System.Drawing.Size(700, 380);
             Controls.AddRange(new Control[] { label1, textBox查询, button查询, dataGridView1, button确定, button取消 });
-            CancelButton = button取消;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterParent;
-            Text = "选择会员";
-        }
-
-        private void AddColumn(string field, string caption)
-        {
-            dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = field, HeaderText = caption, Name = field });
         }
 
         private void Search()
         {
             string key = textBox查询.Text.Trim().Replace("'", "''");
             string strWhere = key == "" ? " 1=1" : string.Format(" 会员编号 LIKE '%{0}%' OR 姓名 LIKE '%{0}%' OR 简码 LIKE '%{0}%' OR 电话='{0}' OR 手机='{0}' OR 会员卡卡号='{0}' OR 会员卡表面号='{0}'", key);
-            m_MemberInfoList = new Lanvotor.Spa.Bll.Member.Member().GetListArray(strWhere + " ORDER BY 会员编号");
-            dataGridView1.DataSource = m_MemberInfoList;
-        }
-
-        private void SelectCurrent()
-        {
-            if (dataGridView1.CurrentRow == null) return;
-            SelectedMemberModel = m_MemberInfoList[dataGridView1.CurrentRow.Index];
-            DialogResult = DialogResult.OK;
-        }
-
-        private void button确定_Click(object sender, EventArgs e)
-        {
-            SelectCurrent();
-        }
-
-        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0) SelectCurrent();
+            m_List = new Lanvotor.Spa.Bll.Member.Member().GetListArray(strWhere + " ORDER BY 会员编号");
+            dataGridView1.DataSource = m_List;
         }
     }
 }
