@@ -45,6 +45,8 @@ namespace BusinessManage
             AddMenu(会员卡ToolStripMenuItem, "会员卡变更", () => new BusinessManage.MemberCard.MemberCardChangeForm());
             AddMenu(会员卡ToolStripMenuItem, "卡项变更", () => new BusinessManage.MemberCard.CardChangeManageForm());
             AddMenu(会员卡ToolStripMenuItem, "退卡", () => new BusinessManage.TuiKa.BackCardForm());
+            AddMenu(会员卡ToolStripMenuItem, "转卡", () => new BusinessManage.ZhuanKa.MemberZhuanKa());
+            AddMenu(会员卡ToolStripMenuItem, "套餐升级", () => new BusinessManage.ZhuanKa.UpdatePackageForm());
             Controls.Add(menuStrip);
             MainMenuStrip = menuStrip;
             Text = "前台业务管理";

@@ -95,6 +95,10 @@ namespace Lanvotor.Spa.Bll.Business
                     // 套餐注销：余额清零，停用（前台收银只列 套餐状态=1 的卡）
                     DbHelperSQL.ExecuteSql("update MemberAccount set 套餐金额=0, 套餐状态=false where 会员账户ID=@p0", model.MemberAccountID);
                     break;
+                case "转卡":
+                    // 打包转卡：转出的金额从源卡扣除，计一次使用（同划卡）
+                    DbHelperSQL.ExecuteSql("update MemberAccount set 套餐金额=套餐金额-@p0, 已用次数=coalesce(已用次数,0)+1 where 会员账户ID=@p1", model.Smoney, model.MemberAccountID);
+                    break;
                 case "订金付款":
                     // 以订金付款：付款（正）从订金中扣除，退款（负）返还到订金
                     DbHelperSQL.ExecuteSql("update Member set 订金=coalesce(订金,0)-@p0 where 会员编号=@p1", model.Smoney, model.MemberNo);

@@ -458,6 +458,11 @@ namespace BusinessManage.ZhuanKa
                
                 m_SaleDetailInfo = new SaleDetailInfo();
                 m_SaleDetailInfo = SetSaleDetailModel(_searchForm.SelectedPackageModel);
+                m_SaleDetailInfoList.Clear();
+                m_PackageBindItemHashtable.Clear();
+                m_TempList.Clear();
+                isFirst = true;
+                gridView2.RefreshData();
                 m_SaleDetailInfoList.Add(m_SaleDetailInfo);
 
                 /****得到将套餐所绑定的项目***/
@@ -534,6 +539,7 @@ namespace BusinessManage.ZhuanKa
                 }
             }
 
+            foreach (SaleDetailInfo d in m_SaleDetailInfoList) d.划卡金额 = d.BushBuyPackageMoney;
             SetSaleMainModel();
             PaymentForm f = new PaymentForm(m_MemberInfo, m_SaleMainInfo, m_SaleDetailInfoList);
             if (f.ShowDialog() == DialogResult.OK)
@@ -555,6 +561,7 @@ namespace BusinessManage.ZhuanKa
                 foreach (SaleDetailInfo m in m_SaleDetailInfoList)
                 {
                     remark += m.划卡名称 + " ";
+                    if (m != m_SaleDetailInfoList[0]) new BMemberAccount().BusOperator(new BusinessOperator { MemberAccountID = m.划卡GUID, MemberNo = m_MemberInfo.会员编号, OperatorType = "转卡", Smoney = m.划卡金额 });
                     m_会员账户ID += string.Format("'{0}',", m.划卡GUID);
                 }
                 if (m_会员账户ID != string.Empty)

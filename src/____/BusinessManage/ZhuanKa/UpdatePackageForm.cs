@@ -600,6 +600,8 @@ namespace BusinessManage.ZhuanKa
                             this.LoadNewPackageInfo(selectedPackageForm.SelectedPackageModel);
                             this.m_SaleDetailInfo = new SaleDetailInfo();
                             this.m_SaleDetailInfo = this.SetSaleDetailModel(selectedPackageForm.SelectedPackageModel);
+                            this.m_SaleDetailInfoList.Clear();
+                            this.m_PackageBindItemHashtable.Clear();
                             this.m_SaleDetailInfoList.Add(this.m_SaleDetailInfo);
                             string strWhere = string.Format(" AND 套餐ID='{0}'", this.m_SaleDetailInfo.PackageInfo.套餐ID);
                             this.m_PackageBindItemList = new Lanvotor.Spa.Bll.Package.BPackageBindItem().GetlModelList(strWhere);
