@@ -31,7 +31,7 @@ namespace Lanvotor.Spa.CommonForms.SelectedRowForm
             dataGridView1.Dock = DockStyle.Top;
             dataGridView1.Height = 330;
             dataGridView1.AutoGenerateColumns = false;
-            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
+            dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             dataGridView1.ReadOnly = true;
             dataGridView1.AllowUserToAddRows = false;
             dataGridView1.MultiSelect = false;
