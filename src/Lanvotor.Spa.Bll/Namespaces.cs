@@ -8,7 +8,6 @@ namespace Lanvotor.Spa.Bll.Person { }
 namespace Lanvotor.Spa.Bll.StateHandling { }
 namespace Lanvotor.Spa.Bll.SystemModule { }
 namespace Lanvotor.Spa.Comm { }
-namespace Lanvotor.Spa.CommonForms { }
 namespace Lanvotor.Spa.ControlLibrary.CustomControl { }
 namespace Lanvotor.Spa.Member { }
 namespace Lanvotor.Spa.Utility.Tools { }
