@@ -10,7 +10,6 @@ namespace Lanvotor.Spa.CommonForms.SelectedRowForm
     /// </summary>
     public class SelectedMemberForm : GridSelectForm<MemberInfo>
     {
-        private TextBox textBox查询;
         private Button button查询;
 
         public MemberInfo SelectedMemberModel { get { return Selected; } }
@@ -34,17 +33,12 @@ namespace Lanvotor.Spa.CommonForms.SelectedRowForm
 
         private void InitializeComponent()
         {
-            Label label1 = new Label { Text = "查询：", AutoSize = true };
-            textBox查询 = new TextBox();
+            AddSearchBox();
             button查询 = new Button();
-            label1.Location = new System.Drawing.Point(8, 12);
-            textBox查询.SetBounds(50, 8, 250, 21);
             textBox查询.KeyDown += (sender, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; Search(); } };
             button查询.Text = "查询";
             button查询.SetBounds(310, 6, 75, 25);
             button查询.Click += (sender, e) => Search();
-            dataGridView1.Dock = DockStyle.None;
-            dataGridView1.SetBounds(0, 36, 700, 300);
             AddColumn("会员编号", "编号");
             AddColumn("姓名", "姓名");
             AddColumn("性别", "性别");
@@ -52,7 +46,7 @@ namespace Lanvotor.Spa.CommonForms.SelectedRowForm
             AddColumn("会员卡卡号", "卡号");
             AddColumn("卡状态", "卡状态");
             AddColumn("分店名称", "开户分店");
-            Controls.AddRange(new Control[] { label1, textBox查询, button查询, dataGridView1, button确定, button取消 });
+            Controls.AddRange(new Control[] { button查询, dataGridView1, button确定, button取消 });
         }
 
         private void Search()
