@@ -6,18 +6,29 @@ namespace BusinessManage.MemberCard
 {
     /// <summary>
     /// 修改类别折扣率：在表格中就地修改 ds.Tables[0] 的类别折扣率，确定后返回 OK，由调用者保存同一 DataSet。
+    /// 派生的窗口给出别的表、其折扣类别名称列和折扣率列。
     /// </summary>
     public class 修改类别折扣率Form : Form
     {
-        private DataSet m_DataSet;
-        private DataGridView dataGridView折扣率;
+        protected DataTable m_DiscountTable;
+        private readonly string m_NameColumn;
+        private readonly string m_RateColumn;
+        protected DataGridView dataGridView折扣率;
         private Button button确定;
         private Button button取消;
 
         public 修改类别折扣率Form(DataSet ds)
+            : this(ds.Tables[0], "类别折扣名称", "类别折扣率", "修改类别折扣率")
         {
-            m_DataSet = ds;
+        }
+
+        protected 修改类别折扣率Form(DataTable discountTable, string nameColumn, string rateColumn, string text)
+        {
+            m_DiscountTable = discountTable;
+            m_NameColumn = nameColumn;
+            m_RateColumn = rateColumn;
             InitializeComponent();
+            Text = text;
         }
 
         private void InitializeComponent()
@@ -29,7 +40,7 @@ namespace BusinessManage.MemberCard
             dataGridView折扣率.AllowUserToAddRows = false;
             dataGridView折扣率.AllowUserToDeleteRows = false;
             dataGridView折扣率.DataBindingComplete += dataGridView折扣率_DataBindingComplete;
-            dataGridView折扣率.DataSource = m_DataSet.Tables[0];
+            dataGridView折扣率.DataSource = m_DiscountTable;
             button确定.Text = "确定";
             button确定.SetBounds(216, 282, 75, 25);
             button确定.Click += button确定_Click;
@@ -45,7 +56,6 @@ namespace BusinessManage.MemberCard
             MinimizeBox = false;
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
-            Text = "修改类别折扣率";
         }
 
         /// <summary>只显示折扣类别名称（只读）和折扣率（可改）。</summary>
@@ -53,20 +63,19 @@ namespace BusinessManage.MemberCard
         {
             foreach (DataGridViewColumn column in dataGridView折扣率.Columns)
             {
-                column.Visible = column.DataPropertyName == "类别折扣名称" || column.DataPropertyName == "类别折扣率";
-                column.ReadOnly = column.DataPropertyName != "类别折扣率";
+                bool rate = string.Equals(column.DataPropertyName, m_RateColumn, StringComparison.OrdinalIgnoreCase);
+                column.Visible = rate || column.DataPropertyName == m_NameColumn;
+                column.ReadOnly = !rate;
+                column.HeaderText = rate ? "折扣率(%)" : "折扣类别";
+                column.Width = rate ? 120 : 180;
             }
-            dataGridView折扣率.Columns["类别折扣名称"].HeaderText = "折扣类别";
-            dataGridView折扣率.Columns["类别折扣名称"].Width = 180;
-            dataGridView折扣率.Columns["类别折扣率"].HeaderText = "折扣率(%)";
-            dataGridView折扣率.Columns["类别折扣率"].Width = 120;
         }
 
-        private void button确定_Click(object sender, EventArgs e)
+        protected void button确定_Click(object sender, EventArgs e)
         {
             if (dataGridView折扣率.EndEdit())
             {
-                BindingContext[m_DataSet.Tables[0]].EndCurrentEdit();
+                BindingContext[m_DiscountTable].EndCurrentEdit();
                 DialogResult = DialogResult.OK;
             }
         }
