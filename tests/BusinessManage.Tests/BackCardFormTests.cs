@@ -30,16 +30,8 @@ namespace BusinessManage.Tests
         /// <summary>会员卡 › 退卡：录入会员 M001，选择金卡。</summary>
         private static BackCardForm OpenAndChooseCard()
         {
-            var main = new MainForm();
-            var cards = (ToolStripMenuItem)main.MainMenuStrip.Items[2];
-            Dialogs.Answer(f =>
-            {
-                Dialogs.Field<TextBox>(f, "textBox编号").Text = "M001";
-                Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
-            });
-            cards.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "退卡").PerformClick();
-            var form = (BackCardForm)Application.OpenForms[Application.OpenForms.Count - 1];
-            Dialogs.Answer(f => Dialogs.Invoke(f, "buttonOK_Click", f, EventArgs.Empty));
+            var form = Screens.OpenForMember<BackCardForm>("退卡");
+            Dialogs.Answer(Dialogs.Press("buttonOK_Click"));
             Dialogs.Invoke(form, "buttonChoosePackage_Click", form, EventArgs.Empty);
             return form;
         }
@@ -55,21 +47,6 @@ namespace BusinessManage.Tests
             };
         }
 
-        private static void Manager(Form f)
-        {
-            Dialogs.Field<TextBox>(f, "textBox编号").Text = "1001";
-            Dialogs.Field<TextBox>(f, "textBox密码").Text = "123456";
-            Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
-        }
-
-        private static string 退卡(BackCardForm form, List<string> texts, params Action<Form>[] answers)
-        {
-            string 流水号 = Dialogs.Field<TextBox>(form, "textBox流水号").Text;
-            Dialogs.Answer(answers);
-            Dialogs.Invoke(form, "button结账_Click", form, EventArgs.Empty);
-            return 流水号;
-        }
-
         [Fact]
         public void CancelsTheCardAndRecordsTheCashRefund()
         {
@@ -82,7 +59,7 @@ namespace BusinessManage.Tests
             Dialogs.Invoke(form, "textEdit其它费用_Leave", fee, EventArgs.Empty);
             Assert.Equal("950.00", Dialogs.Field<TextEdit>(form, "textBox实际退款金额").Text);
 
-            string 流水号 = 退卡(form, texts, Pay("-950", ""), Manager, Dialogs.Close(DialogResult.OK, texts));
+            string 流水号 = MemberSaleScreens.CheckOut(form, Pay("-950", ""), Screens.Manager, Dialogs.Close(DialogResult.OK, texts));
 
             Assert.Equal(new[] { "注销套餐成功!" }, texts);
             var sale = DbHelperSQL.GetModel<SaleMainInfo>("select * from SaleMain where 流水号=@p0", 流水号);
@@ -105,7 +82,7 @@ namespace BusinessManage.Tests
             var texts = new List<string>();
             var form = OpenAndChooseCard();
 
-            string 流水号 = 退卡(form, texts, Pay("-600", "-400"), Manager, Dialogs.Close(DialogResult.OK, texts));
+            string 流水号 = MemberSaleScreens.CheckOut(form, Pay("-600", "-400"), Screens.Manager, Dialogs.Close(DialogResult.OK, texts));
 
             Assert.Equal(new[] { "注销套餐成功!" }, texts);
             Assert.Equal(-400m, new BSalePayforDetail().GetModel(流水号).订金);
@@ -119,7 +96,7 @@ namespace BusinessManage.Tests
             var texts = new List<string>();
             var form = OpenAndChooseCard();
 
-            退卡(form, texts, Pay("-500", ""), Dialogs.Close(DialogResult.OK, texts), Dialogs.Close(DialogResult.Cancel));
+            MemberSaleScreens.CheckOut(form, Pay("-500", ""), Dialogs.Close(DialogResult.OK, texts), Dialogs.Close(DialogResult.Cancel));
 
             Assert.Equal(new[] { "付款金额不正确，请重新输入" }, texts);
             Assert.Null(DbHelperSQL.GetSingle("select 1 from SaleMain"));

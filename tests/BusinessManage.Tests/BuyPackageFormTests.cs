@@ -11,6 +11,7 @@ using Lanvotor.Spa.Bll.Business;
 using Lanvotor.Spa.Bll.CommonBll;
 using Lanvotor.Spa.Model.Business;
 using Xunit;
+using static BusinessManage.Tests.MemberSaleScreens;
 
 namespace BusinessManage.Tests
 {
@@ -47,37 +48,15 @@ namespace BusinessManage.Tests
         /// <summary>销售 › 购买套餐：查询 M001（需要时答密码框），选择套餐 TC01。</summary>
         private static BuyPackageForm Open(params Action<Form>[] memberAnswers)
         {
-            var sales = (ToolStripMenuItem)new MainForm().MainMenuStrip.Items[1];
-            sales.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "购买套餐").PerformClick();
-            var form = (BuyPackageForm)Application.OpenForms[Application.OpenForms.Count - 1];
-            var box = Dialogs.Field<ButtonEdit>(form, "buttonEdit会员卡号");
-            Dialogs.Invoke(form, "buttonEdit会员卡号_Enter", box, EventArgs.Empty);
-            box.Text = "M001";
+            var form = Open<BuyPackageForm>("购买套餐");
             Dialogs.Answer(memberAnswers);
-            Dialogs.Invoke(form, "button会员进入_Click", form, EventArgs.Empty);
+            EnterMember(form);
             if (Dialogs.Field<TextBox>(form, "textBox编号").Text == "M001")
             {
-                Dialogs.Answer(f => Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty));
+                Dialogs.Answer(Dialogs.Press("button确定_Click"));
                 Dialogs.Invoke(form, "button选择套餐_Click", form, EventArgs.Empty);
             }
             return form;
-        }
-
-        private static Action<Form> Pay(decimal 现金)
-        {
-            return pay =>
-            {
-                Dialogs.Field<NumericUpDown>(pay, "numericUpDown现金").Value = 现金;
-                Dialogs.Invoke(pay, "button确定_Click", pay, EventArgs.Empty);
-            };
-        }
-
-        private static string 结账(BuyPackageForm form, params Action<Form>[] answers)
-        {
-            string 流水号 = Dialogs.Field<TextBox>(form, "textBox流水号").Text;
-            Dialogs.Answer(answers);
-            Dialogs.Invoke(form, "button结账_Click", form, EventArgs.Empty);
-            return 流水号;
         }
 
         private static MemberAccountInfo Account(string 套餐编号)
@@ -104,7 +83,7 @@ namespace BusinessManage.Tests
             });
             Dialogs.Invoke(form, "button添加员工_Click", form, EventArgs.Empty);
 
-            string 流水号 = 结账(form, Pay(3000), Dialogs.Close(DialogResult.OK, texts));
+            string 流水号 = CheckOut(form, Pay(3000), Dialogs.Close(DialogResult.OK, texts));
 
             Assert.Equal(new[] { "数据保存成功!" }, texts);
             Assert.True(form.IsDisposed);
@@ -140,7 +119,7 @@ namespace BusinessManage.Tests
                     Dialogs.Invoke(bind, "button赠送项目_Click", bind, EventArgs.Empty);
                     bind.Close();
                 })),
-                item => Dialogs.Invoke(item, "button确定_Click", item, EventArgs.Empty));
+                Dialogs.Press("button确定_Click"));
             Dialogs.Invoke(form, "buttonPresentItem_Click", form, EventArgs.Empty);
             Dialogs.Answer(f =>
             {
@@ -151,7 +130,7 @@ namespace BusinessManage.Tests
             });
             Dialogs.Invoke(form, "buttonPresentMoney_Click", form, EventArgs.Empty);
 
-            结账(form, Pay(3000), Dialogs.Close(DialogResult.OK));
+            CheckOut(form, Pay(3000), Dialogs.Close(DialogResult.OK));
 
             var bought = Account("TC01");
             var present = BoundItems(bought).Single(i => i.项目编号 == "XM09");
@@ -170,7 +149,7 @@ namespace BusinessManage.Tests
             var texts = new List<string>();
             var form = Open();
 
-            string 流水号 = 结账(form, Pay(2000), Dialogs.Close(DialogResult.OK, texts));
+            string 流水号 = CheckOut(form, Pay(2000), Dialogs.Close(DialogResult.OK, texts));
 
             Assert.StartsWith("数据保存成功，本次购买套餐尾款 ", texts.Single());
             Assert.Equal(1000m, new BSalePayforDetail().GetModel(流水号).欠款);
@@ -229,11 +208,11 @@ namespace BusinessManage.Tests
             划卡(form, "旧疗程卡", Dialogs.Close(DialogResult.OK, texts));
             Assert.Equal(new[] { "必须用储值卡才能购卡!" }, texts);
             划卡(form, "储值金卡");
-            Dialogs.Answer(f => Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty));
+            Dialogs.Answer(Dialogs.Press("button确定_Click"));
             Dialogs.Invoke(form, "gridView1_DoubleClick", form, EventArgs.Empty);
             Assert.Equal(3000m, Dialogs.Field<List<SaleDetailInfo>>(form, "m_SaleDetailInfoList")[0].合计);
 
-            string 流水号 = 结账(form, Pay(0), Dialogs.Close(DialogResult.OK));
+            string 流水号 = CheckOut(form, Pay(0), Dialogs.Close(DialogResult.OK));
 
             Assert.Equal(2000m, new BMemberAccount().GetModel(储值卡ID).套餐金额);
             Assert.Equal(3000m, new BSalePayforDetail().GetModel(流水号).会员卡);

@@ -41,14 +41,7 @@ namespace BusinessManage.Tests
                 insert into HY扣卡项目类别折扣率 (会员账户Id, 套餐Id, 折扣类别Id, 类别折扣名称, 类别折扣率) values
                     (@p1, '00000000-0000-0000-0000-0000000000a3', gen_random_uuid(), '项目', 80),
                     (@p1, '00000000-0000-0000-0000-0000000000a3', gen_random_uuid(), '产品', 90)", 会员ID, 会员账户ID);
-            var cards = (ToolStripMenuItem)new MainForm().MainMenuStrip.Items[2];
-            Dialogs.Answer(f =>
-            {
-                Dialogs.Field<TextBox>(f, "textBox编号").Text = "M001";
-                Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
-            });
-            cards.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "卡项变更").PerformClick();
-            return (CardChangeManageForm)Application.OpenForms[Application.OpenForms.Count - 1];
+            return Screens.OpenForMember<CardChangeManageForm>("卡项变更");
         }
 
         /// <summary>单击套餐表中的金卡，显示其绑定项目。</summary>

@@ -21,9 +21,7 @@ namespace BusinessManage.Tests
             DbHelperSQL.ExecuteSql(@"insert into Product (物品编号ID, 物品编号, 物品名称, 类别名称, 单价, 提成方案) values (gen_random_uuid(), 'P001', '玫瑰精油', '精油', 120, 1);
                 insert into Item (项目ID, 项目编号, 项目名称, 类别名称, 销售单价, 提成方案) values (gen_random_uuid(), 'X001', '全身按摩', '按摩', 200, 1);
                 insert into EmployeeDetails (员工编号, 姓名, 职位名称, 分店编号) values ('2001', '李美', '美疗师', '01')");
-            var cashier = (ToolStripMenuItem)new MainForm().MainMenuStrip.Items[0];
-            cashier.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == menuText).PerformClick();
-            return (CashRegisterDocumentForm)Application.OpenForms[Application.OpenForms.Count - 1];
+            return Screens.Open<CashRegisterDocumentForm>(0, menuText);
         }
 
         /// <summary>收银单号 S001、姓名 王芳，一件产品和一个项目，项目记美疗师 2001 的业绩。</summary>
@@ -32,9 +30,9 @@ namespace BusinessManage.Tests
             var form = Open(menuText);
             Dialogs.Field<TextBox>(form, "收银单号textBox").Text = "S001";
             Dialogs.Field<TextBox>(form, "姓名textBox1").Text = "王芳";
-            Dialogs.Answer(f => Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty));
+            Dialogs.Answer(Dialogs.Press("button确定_Click"));
             Dialogs.Invoke(form, "BuyProductSimpleButton_Click", form, EventArgs.Empty);
-            Dialogs.Answer(f => Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty));
+            Dialogs.Answer(Dialogs.Press("button确定_Click"));
             Dialogs.Invoke(form, "BuyServerSimpleButton_Click", form, EventArgs.Empty);
             Dialogs.Field<GridView>(form, "OrderInfoGridView").FocusedRowHandle = 1;
             AddEmployee(form);

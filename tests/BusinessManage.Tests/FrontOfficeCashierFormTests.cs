@@ -47,11 +47,6 @@ namespace BusinessManage.Tests
             return form;
         }
 
-        private static Action<Form> Press(string handler)
-        {
-            return f => Dialogs.Invoke(f, handler, f, EventArgs.Empty);
-        }
-
         private static object Value(string sql)
         {
             return DbHelperSQL.GetSingle(sql, Account, BindItem);
@@ -63,12 +58,12 @@ namespace BusinessManage.Tests
             NewMember(10, 2);
             var form = OpenWithMember();
             Dialogs.Invoke(form, "gridView2_DoubleClick", form, EventArgs.Empty);
-            Dialogs.Answer(Press("button确定_Click"));
+            Dialogs.Answer(Dialogs.Press("button确定_Click"));
             Dialogs.Invoke(form, "BuyProductSimpleButton_Click", form, EventArgs.Empty);
             Assert.Equal(2, Dialogs.Field<GridView>(form, "OrderInfoGridView").RowCount);
 
             var texts = new List<string>();
-            Dialogs.Answer(Press("button确定_Click"), Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Answer(Dialogs.Press("button确定_Click"), Dialogs.Close(DialogResult.OK, texts));
             Dialogs.Invoke(form, "button结账_Click", form, EventArgs.Empty);
 
             Assert.Equal(new[] { "本次业务操作成功!" }, texts);
@@ -98,7 +93,7 @@ namespace BusinessManage.Tests
             var profits = new Hashtable { { lines[0].MXGuid, new List<SaleProfitInfo>() } };
             form = new FrontOfficeCashierForm(member, open, lines, profits) { IsCust = true };
             form.Show();
-            Dialogs.Answer(Press("button确定_Click"), Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Answer(Dialogs.Press("button确定_Click"), Dialogs.Close(DialogResult.OK, texts));
             Dialogs.Invoke(form, "button结账_Click", form, EventArgs.Empty);
 
             Assert.Equal(new[] { "本次业务操作成功!", "本次业务操作成功!" }, texts);
@@ -114,7 +109,7 @@ namespace BusinessManage.Tests
             DbHelperSQL.ExecuteSql("insert into MemberAccountBindProduct (ID, 会员ID, 产品编号, 产品名称, 单价, 绑定价, 数量, 限制次数, 已用次数, 购买日期, 生产日期) values (gen_random_uuid(), @p0, 'CP01', '保湿面霜', 120, 100, 5, 5, 1, now(), now())", member.会员ID);
             var form = OpenWithMember();
             Dialogs.Invoke(form, "gridView4_DoubleClick", form, EventArgs.Empty);
-            Dialogs.Answer(Press("button确定_Click"), Dialogs.Close(DialogResult.OK));
+            Dialogs.Answer(Dialogs.Press("button确定_Click"), Dialogs.Close(DialogResult.OK));
             Dialogs.Invoke(form, "button结账_Click", form, EventArgs.Empty);
 
             Assert.Equal(2, DbHelperSQL.GetSingle("select 已用次数 from MemberAccountBindProduct"));

@@ -23,21 +23,7 @@ namespace BusinessManage.Tests
                     消耗比例, 充值折率, 购卡金额比例, 可转卡比率, 提醒比率, 提成方案, 补尾期限, 使用次数, 已用次数, 使用期限, 使用期限类型, 购买日期, 备注)
                 values (@p1, @p0, 'JK', '金卡', 'JK', gen_random_uuid(), '储值卡', '储值收入', 2, 1000, 1000, 0, 0, 0, 0, 1, 0, 0, 0, 10, 1, 0, 0, 0, 365, 1, '2025-01-01', '购卡')",
                 Guid.NewGuid(), 会员账户ID);
-            var cards = (ToolStripMenuItem)new MainForm().MainMenuStrip.Items[2];
-            Dialogs.Answer(f =>
-            {
-                Dialogs.Field<TextBox>(f, "textBox编号").Text = "M001";
-                Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
-            });
-            cards.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "会员卡变更").PerformClick();
-            return (MemberCardChangeForm)Application.OpenForms[Application.OpenForms.Count - 1];
-        }
-
-        private static void Manager(Form f)
-        {
-            Dialogs.Field<TextBox>(f, "textBox编号").Text = "1001";
-            Dialogs.Field<TextBox>(f, "textBox密码").Text = "123456";
-            Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
+            return Screens.OpenForMember<MemberCardChangeForm>("会员卡变更");
         }
 
         [Fact]
@@ -48,7 +34,7 @@ namespace BusinessManage.Tests
             Dialogs.Field<TextBox>(form, "txtLimitDay").Text = "180";
             Dialogs.Field<TextBox>(form, "txtRemark").Text = "延期";
             var texts = new List<string>();
-            Dialogs.Answer(Manager, Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Answer(Screens.Manager, Dialogs.Close(DialogResult.OK, texts));
             Dialogs.Invoke(form, "btnUpdate_Click", form, EventArgs.Empty);
             Assert.Equal(new[] { "账户修改成功!" }, texts);
             MemberAccountInfo account = new BMemberAccount().GetModel(会员账户ID);

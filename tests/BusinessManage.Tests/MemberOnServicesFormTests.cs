@@ -21,9 +21,7 @@ namespace BusinessManage.Tests
             Dialogs.Answer(Dialogs.Close(DialogResult.OK, texts));
             Dialogs.Invoke(ticket, "button保存_Click", ticket, EventArgs.Empty);
             Assert.Equal(new[] { "数据已成功保存" }, texts);
-            var cashier = (ToolStripMenuItem)new MainForm().MainMenuStrip.Items[0];
-            cashier.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "在店顾客").PerformClick();
-            form = (MemberOnServicesForm)Application.OpenForms[Application.OpenForms.Count - 1];
+            form = Screens.Open<MemberOnServicesForm>(0, "在店顾客");
             return 流水号;
         }
 

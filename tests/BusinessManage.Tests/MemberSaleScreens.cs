@@ -26,9 +26,7 @@ namespace BusinessManage.Tests
         /// <summary>主窗口 销售 › menuText，返回打开的界面。</summary>
         public static T Open<T>(string menuText) where T : Form
         {
-            var sales = (ToolStripMenuItem)new MainForm().MainMenuStrip.Items[1];
-            sales.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == menuText).PerformClick();
-            return (T)Application.OpenForms[Application.OpenForms.Count - 1];
+            return Screens.Open<T>(1, menuText);
         }
 
         /// <summary>在查询框输入 M001，按"会员进入"。</summary>

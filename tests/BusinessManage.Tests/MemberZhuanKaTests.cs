@@ -43,15 +43,7 @@ namespace BusinessManage.Tests
         /// <summary>会员卡 › 转卡：录入会员 M001。</summary>
         private static MemberZhuanKa Open()
         {
-            var main = new MainForm();
-            var cards = (ToolStripMenuItem)main.MainMenuStrip.Items[2];
-            Dialogs.Answer(f =>
-            {
-                Dialogs.Field<TextBox>(f, "textBox编号").Text = "M001";
-                Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
-            });
-            cards.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "转卡").PerformClick();
-            return (MemberZhuanKa)Application.OpenForms[Application.OpenForms.Count - 1];
+            return Screens.OpenForMember<MemberZhuanKa>("转卡");
         }
 
         private static void ChoosePackage(MemberZhuanKa form, int row)
@@ -113,11 +105,11 @@ namespace BusinessManage.Tests
             {
                 Dialogs.Invoke(f, "button添加_Click", f, EventArgs.Empty);
                 Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
-            })), employees => Dialogs.Invoke(employees, "button确定_Click", employees, EventArgs.Empty));
+            })), Dialogs.Press("button确定_Click"));
             Dialogs.Invoke(form, "添加员工业绩Button_Click", form, EventArgs.Empty);
             string 流水号 = Dialogs.Field<TextBox>(form, "textBox流水号").Text;
 
-            Dialogs.Answer(pay => Dialogs.Invoke(pay, "button确定_Click", pay, EventArgs.Empty), Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Answer(Dialogs.Press("button确定_Click"), Dialogs.Close(DialogResult.OK, texts));
             Dialogs.Invoke(form, "buttonOK_Click", form, EventArgs.Empty);
 
             Assert.Equal(new[] { "数据保存成功!" }, texts);

@@ -39,14 +39,6 @@ namespace BusinessManage.Tests
                 (gen_random_uuid(), 'Y1', '肩颈', 99), (gen_random_uuid(), 'T2', '全身SPA', 500)");
         }
 
-        private static Form OpenFromMenu(string text)
-        {
-            var main = new MainForm();
-            var cashier = (ToolStripMenuItem)main.MainMenuStrip.Items[0];
-            cashier.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
-            return Application.OpenForms[Application.OpenForms.Count - 1];
-        }
-
         /// <summary>即时订单的表格：每张单据 "流水号:各明细名称"。</summary>
         private static string[] Orders(Form form)
         {
@@ -72,7 +64,7 @@ namespace BusinessManage.Tests
         public void RefreshShowsTodaysSalesOfTheShopAndABroadcastReloadsForTheShopItNames()
         {
             InsertSales();
-            var form = OpenFromMenu("即时订单");
+            var form = Screens.Open<Form>(0, "即时订单");
             Assert.IsType<OrderInfoForm>(form);
             Dialogs.Field<ToolStripButton>(form, "刷新ToolStripButton").PerformClick();
             AssertOrders(form, "T1:洁面乳,面部护理");
@@ -89,7 +81,7 @@ namespace BusinessManage.Tests
         public void SaleDetailInfoShowsTheLineAndTheTicketTyped()
         {
             InsertSales();
-            var prompt = OpenFromMenu("消费明细");
+            var prompt = Screens.Open<Form>(0, "消费明细");
             prompt.Controls.OfType<TextBox>().First().Text = "T1";
             prompt.Controls.OfType<TextBox>().Last().Text = "11111111-1111-1111-1111-111111111111";
             Exception error = null;

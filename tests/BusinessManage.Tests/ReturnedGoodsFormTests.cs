@@ -42,10 +42,7 @@ namespace BusinessManage.Tests
         /// <summary>销售 › 退货：按会员编号查出 S1。</summary>
         private static ReturnedGoodsForm Open(bool 退业绩)
         {
-            var main = new MainForm();
-            var sales = (ToolStripMenuItem)main.MainMenuStrip.Items[1];
-            sales.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "退货").PerformClick();
-            var form = (ReturnedGoodsForm)Application.OpenForms[Application.OpenForms.Count - 1];
+            var form = Screens.Open<ReturnedGoodsForm>(1, "退货");
             Dialogs.Field<TextBox>(form, "textBox查询").Text = "M001";
             Dialogs.Invoke(form, "button查询_Click", form, EventArgs.Empty);
             Dialogs.Field<CheckBox>(form, "checkBox退业绩").Checked = 退业绩;
@@ -63,13 +60,6 @@ namespace BusinessManage.Tests
             };
         }
 
-        private static void Manager(Form f)
-        {
-            Dialogs.Field<TextBox>(f, "textBox编号").Text = "1001";
-            Dialogs.Field<TextBox>(f, "textBox密码").Text = "123456";
-            Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
-        }
-
         private static SaleMainInfo ReturnSale()
         {
             return new BSaleMain().GetModelList(" AND 消费类型='退货'").SingleOrDefault();
@@ -81,7 +71,7 @@ namespace BusinessManage.Tests
             NewSale();
             var form = Open(false);
 
-            Dialogs.Answer(Pay("-60", "-40"), Manager);
+            Dialogs.Answer(Pay("-60", "-40"), Screens.Manager);
             Dialogs.Invoke(form, "button退货_Click", form, EventArgs.Empty);
 
             SaleMainInfo sale = ReturnSale();
@@ -104,7 +94,7 @@ namespace BusinessManage.Tests
             NewSale();
             var form = Open(true);
 
-            Dialogs.Answer(Pay("-100", ""), Manager);
+            Dialogs.Answer(Pay("-100", ""), Screens.Manager);
             Dialogs.Invoke(form, "button退货_Click", form, EventArgs.Empty);
 
             MemberAccountInfo card = new BMemberAccount().GetModel(疗程卡ID);

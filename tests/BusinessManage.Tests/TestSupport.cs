@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BusinessManage;
@@ -60,6 +61,12 @@ namespace BusinessManage.Tests
             };
         }
 
+        /// <summary>Answers a window by invoking its handler (e.g. "button确定_Click").</summary>
+        public static Action<Form> Press(string handler)
+        {
+            return f => Invoke(f, handler, f, EventArgs.Empty);
+        }
+
         /// <summary>Invokes a private handler of a form or control.</summary>
         public static void Invoke(object target, string method, params object[] args)
         {
@@ -69,6 +76,37 @@ namespace BusinessManage.Tests
         public static T Field<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+        }
+    }
+
+    /// <summary>Opens screens from the main window's menus, as the user does.</summary>
+    public static class Screens
+    {
+        /// <summary>主窗口第 menu 个菜单（0 收银、1 销售、2 会员卡）› text，返回打开的窗口。</summary>
+        public static T Open<T>(int menu, string text) where T : Form
+        {
+            var items = (ToolStripMenuItem)new MainForm().MainMenuStrip.Items[menu];
+            items.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == text).PerformClick();
+            return (T)Application.OpenForms[Application.OpenForms.Count - 1];
+        }
+
+        /// <summary>会员卡 › text：在会员录入窗口输入 M001 并确定，返回打开的界面。</summary>
+        public static T OpenForMember<T>(string text) where T : Form
+        {
+            Dialogs.Answer(f =>
+            {
+                Dialogs.Field<TextBox>(f, "textBox编号").Text = "M001";
+                Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
+            });
+            return Open<T>(2, text);
+        }
+
+        /// <summary>经理授权窗口：经理 1001 及其密码，确定。</summary>
+        public static void Manager(Form f)
+        {
+            Dialogs.Field<TextBox>(f, "textBox编号").Text = "1001";
+            Dialogs.Field<TextBox>(f, "textBox密码").Text = "123456";
+            Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
         }
     }
 }

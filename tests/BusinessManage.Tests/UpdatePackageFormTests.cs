@@ -34,15 +34,7 @@ namespace BusinessManage.Tests
         /// <summary>会员卡 › 套餐升级：录入会员 M001，选旧卡 金卡，再选两次新卡 至尊卡。</summary>
         private static UpdatePackageForm OpenAndChoose()
         {
-            var main = new MainForm();
-            var cards = (ToolStripMenuItem)main.MainMenuStrip.Items[2];
-            Dialogs.Answer(f =>
-            {
-                Dialogs.Field<TextBox>(f, "textBox编号").Text = "M001";
-                Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
-            });
-            cards.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "套餐升级").PerformClick();
-            var form = (UpdatePackageForm)Application.OpenForms[Application.OpenForms.Count - 1];
+            var form = Screens.OpenForMember<UpdatePackageForm>("套餐升级");
             Dialogs.Answer(f =>
             {
                 Dialogs.Field<GridView>(f, "gridView1").FocusedRowHandle = 0;
@@ -51,7 +43,7 @@ namespace BusinessManage.Tests
             Dialogs.Invoke(form, "simpleButtonSelectOldPackage_Click", form, EventArgs.Empty);
             for (int i = 0; i < 2; i++)
             {
-                Dialogs.Answer(f => Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty));
+                Dialogs.Answer(Dialogs.Press("button确定_Click"));
                 Dialogs.Invoke(form, "simpleButtonNewPackage_Click", form, EventArgs.Empty);
             }
             return form;
@@ -61,7 +53,7 @@ namespace BusinessManage.Tests
         private static string CheckOut(UpdatePackageForm form, List<string> texts)
         {
             string 流水号 = Dialogs.Field<TextBox>(form, "textBox流水号").Text;
-            Dialogs.Answer(pay => Dialogs.Invoke(pay, "button确定_Click", pay, EventArgs.Empty), Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Answer(Dialogs.Press("button确定_Click"), Dialogs.Close(DialogResult.OK, texts));
             Dialogs.Invoke(form, "buttonOK_Click", form, EventArgs.Empty);
             return 流水号;
         }
