@@ -15,6 +15,19 @@ namespace DevExpress.Data
             return listSource != null ? listSource.GetList() : dataSource as IList;
         }
 
+        /// <summary>The list of a new data source, with <paramref name="changed"/> moved from the old list's ListChanged to its.</summary>
+        public static IList Follow(IList old, object dataSource, ListChangedEventHandler changed)
+        {
+            IBindingList watched = old as IBindingList;
+            if (watched != null)
+                watched.ListChanged -= changed;
+            IList list = Resolve(dataSource);
+            watched = list as IBindingList;
+            if (watched != null)
+                watched.ListChanged += changed;
+            return list;
+        }
+
         public static PropertyDescriptorCollection ItemProperties(IList list)
         {
             ITypedList typed = list as ITypedList;

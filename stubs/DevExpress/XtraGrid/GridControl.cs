@@ -54,14 +54,8 @@ namespace DevExpress.XtraGrid
             get { return dataSource; }
             set
             {
-                IBindingList watched = list as IBindingList;
-                if (watched != null)
-                    watched.ListChanged -= ListChanged;
                 dataSource = value;
-                list = DataAccess.Resolve(value);
-                watched = list as IBindingList;
-                if (watched != null)
-                    watched.ListChanged += ListChanged;
+                list = DataAccess.Follow(list, value, ListChanged);
                 (mainView as GridView)?.SetList(list);
             }
         }
