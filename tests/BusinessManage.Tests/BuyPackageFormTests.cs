@@ -156,6 +156,7 @@ namespace BusinessManage.Tests
             var bought = Account("TC01");
             Assert.Equal(2000m, bought.套餐金额);
             Assert.Equal(1000d, bought.尾款);
+            Assert.Equal(0m, Value("select 欠款 from Member where 会员编号='M001'"));
         }
 
         [Fact]

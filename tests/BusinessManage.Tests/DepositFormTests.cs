@@ -52,7 +52,7 @@ namespace BusinessManage.Tests
             Assert.Equal(new[] { 600m, 300m }, new[] { sale.实收款, sale.欠款 });
             var pay = DbHelperSQL.GetModel<SalePayforDetailInfo>("select * from SalePayforDetail where 流水号=@p0", 流水号);
             Assert.Equal(new[] { 500m, 100m, 300m }, new[] { pay.现金, pay.订金, pay.欠款 });
-            Assert.Equal(400m, Value("select 订金 from Member where 会员编号='M001'"));
+            Assert.Equal(new[] { 400m, 600m }, new[] { Value("select 订金 from Member where 会员编号='M001'"), Value("select 欠款 from Member where 会员编号='M001'") });
         }
     }
 }

@@ -52,27 +52,31 @@ namespace BusinessManage.Tests
             return DbHelperSQL.GetSingle(sql, Account, BindItem);
         }
 
+        /// <summary>XM01 at the category's 80%, then XM02 (100, no category) at its own price; the product paid 10 short becomes the member's debt.</summary>
         [Fact]
-        public void CheckOutChargesTheCardForABoundItemAndTakesCashForAProduct()
+        public void CheckOutChargesTheCardForBoundItemsAndTakesCashForAProduct()
         {
             NewMember(10, 2);
+            DbHelperSQL.ExecuteSql("insert into MemberAccountBindItem (会员账户绑定项目ID, 会员账户ID, 项目ID, 类型, 项目编号, 项目名称, 单价, 绑定价, 限制次数, 已用次数) values (gen_random_uuid(), @p0, gen_random_uuid(), '项目', 'XM02', '足部护理', 100, 0, 0, 0)", Account);
             var form = OpenWithMember();
+            Dialogs.Invoke(form, "gridView2_DoubleClick", form, EventArgs.Empty);
+            Dialogs.Field<GridView>(form, "gridView2").FocusedRowHandle = 1;
             Dialogs.Invoke(form, "gridView2_DoubleClick", form, EventArgs.Empty);
             Dialogs.Answer(Dialogs.Press("button确定_Click"));
             Dialogs.Invoke(form, "BuyProductSimpleButton_Click", form, EventArgs.Empty);
-            Assert.Equal(2, Dialogs.Field<GridView>(form, "OrderInfoGridView").RowCount);
+            Assert.Equal(new[] { 240m, 100m, 120m }, Dialogs.Field<List<SaleDetailInfo>>(form, "m_SaleDetailList").ConvertAll(d => d.合计));
 
             var texts = new List<string>();
-            Dialogs.Answer(Dialogs.Press("button确定_Click"), Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Answer(MemberSaleScreens.Pay(110), Dialogs.Close(DialogResult.OK, texts));
             Dialogs.Invoke(form, "button结账_Click", form, EventArgs.Empty);
 
             Assert.Equal(new[] { "本次业务操作成功!" }, texts);
-            Assert.Equal(true, DbHelperSQL.GetSingle("select 是否结账 from SaleMain"));
-            Assert.Equal(360m, DbHelperSQL.GetSingle("select 应收款 from SaleMain"));
-            Assert.Equal(240m, DbHelperSQL.GetSingle("select 划卡金额 from SaleDetail where 是否划卡"));
-            Assert.Equal(120m, DbHelperSQL.GetSingle("select 现金 from SalePayforDetail"));
-            Assert.Equal(760m, Value("select 套餐金额 from MemberAccount where 会员账户ID=@p0"));
-            Assert.Equal(1, Value("select 已用次数 from MemberAccount where 会员账户ID=@p0"));
+            var sale = DbHelperSQL.GetModel<SaleMainInfo>("select * from SaleMain");
+            Assert.Equal(new object[] { true, 460m, 450m, 10m }, new object[] { sale.是否结账, sale.应收款, sale.实收款, sale.欠款 });
+            Assert.Equal(340m, DbHelperSQL.GetSingle("select sum(划卡金额) from SaleDetail where 是否划卡"));
+            Assert.Equal(110m, DbHelperSQL.GetSingle("select 现金 from SalePayforDetail"));
+            Assert.Equal(10m, DbHelperSQL.GetSingle("select 欠款 from Member"));
+            Assert.Equal(660m, Value("select 套餐金额 from MemberAccount where 会员账户ID=@p0"));
             Assert.Equal(3, Value("select 已用次数 from MemberAccountBindItem where 会员账户绑定项目ID=@p1"));
         }
 
@@ -98,6 +102,7 @@ namespace BusinessManage.Tests
 
             Assert.Equal(new[] { "本次业务操作成功!", "本次业务操作成功!" }, texts);
             Assert.Empty(new BSaleMain().GetModelList(" AND 是否结账='False'"));
+            Assert.Equal(240m, DbHelperSQL.GetSingle("select 实收款 from SaleMain"));
             Assert.Equal(760m, Value("select 套餐金额 from MemberAccount where 会员账户ID=@p0"));
             Assert.Equal(3, Value("select 已用次数 from MemberAccountBindItem where 会员账户绑定项目ID=@p1"));
         }

@@ -38,14 +38,14 @@ namespace BusinessManage.Tests
             Dialogs.Invoke(form, "btnRefresh_Click", form, EventArgs.Empty);
             Assert.Equal(1, view.RowCount);
 
-            Dialogs.Answer(f => f.BeginInvoke(new Action(() => Dialogs.Invoke(f, "button结账_Click", f, EventArgs.Empty))), Pay(320), Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Answer(f => f.BeginInvoke(new Action(() => Dialogs.Invoke(f, "button结账_Click", f, EventArgs.Empty))), Pay(300), Dialogs.Close(DialogResult.OK, texts));
             Dialogs.Invoke(form, "btnCheck_Click", form, EventArgs.Empty);
 
             Assert.Equal(new[] { "本次业务操作成功!" }, texts);
             Assert.Equal(0, view.RowCount);
             Assert.Equal(new long[] { 1, 2, 1, 1 }, Rows(流水号));
             var sale = DbHelperSQL.GetModel<SaleMainInfo>("select * from SaleMain where 流水号=@p0", 流水号);
-            Assert.True(sale.是否结账);
+            Assert.Equal(new object[] { true, 300m, 20m }, new object[] { sale.是否结账, sale.实收款, sale.欠款 });
             Assert.NotNull(sale.结账日期);
             Assert.True(DbHelperSQL.GetModel<SaleProfitInfo>("select * from SaleProfit").状态);
             form.Close();

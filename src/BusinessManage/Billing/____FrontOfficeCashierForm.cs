@@ -763,7 +763,7 @@ namespace BusinessManage.Billing
                     if (LoadPay)
                     {
                         m_SaleMainInfo.是否结账 = true;
-                        new BSaleMain().MemberCheckOut(m_SaleDetailList[0].流水号.ToString(), m_SaleMainInfo.结账日期.Value);
+                        new BSaleMain().MemberCheckOut(m_SaleDetailList[0].流水号.ToString(), m_SaleMainInfo.结账日期.Value, m_SaleMainInfo.实收款, m_SaleMainInfo.欠款);
                         new BSalePayforDetail().Add(payForm.ReturnedSalePayForDetailModel);
                         this.DialogResult = DialogResult.OK;
                     }

@@ -34,10 +34,10 @@ namespace Lanvotor.Spa.Bll.Business
             return DbHelperSQL.Query("select m.结账日期, d.项目名称, d.单价, d.数量, d.合计 as 金额 from SaleMain m join SaleDetail d on d.流水号=m.流水号 where m.流水号=@p0", 流水号);
         }
 
-        /// <summary>给挂单结账：单据记为已结账并记下结账日期，其员工业绩记为已结（状态）。</summary>
-        public void MemberCheckOut(string 流水号, DateTime 结账日期)
+        /// <summary>给挂单结账：单据记为已结账并记下结账日期和结账时算出的实收款、欠款，其员工业绩记为已结（状态）。</summary>
+        public void MemberCheckOut(string 流水号, DateTime 结账日期, decimal 实收款, decimal 欠款)
         {
-            DbHelperSQL.ExecuteSql("update SaleMain set 是否结账=true, 结账日期=@p1 where 流水号=@p0", 流水号, 结账日期);
+            DbHelperSQL.ExecuteSql("update SaleMain set 是否结账=true, 结账日期=@p1, 实收款=@p2, 欠款=@p3 where 流水号=@p0", 流水号, 结账日期, 实收款, 欠款);
             DbHelperSQL.ExecuteSql("update SaleProfit set 状态=true where 流水号=@p0", 流水号);
         }
 

@@ -13,6 +13,7 @@ namespace Lanvotor.Spa.Bll.Business
 
         /// <summary>
         /// 保存付款方式；以订金付的款从会员订金中扣除（退货、注销卡的订金是退给会员的，由调用方以"订金付款"记入）。
+        /// 未付的欠款记入会员欠款，套餐销售、升级、套餐打包转卡和卡项的欠款已由界面记为卡的尾款，不再记入。
         /// </summary>
         public void Add(SalePayforDetailInfo model)
         {
@@ -20,6 +21,10 @@ namespace Lanvotor.Spa.Bll.Business
             if (model.订金 != 0)
             {
                 DbHelperSQL.ExecuteSql("update Member set 订金=coalesce(订金,0)-@p0 where 会员ID=(select 会员ID from SaleMain where 流水号=@p1 and 消费类型 not in ('退货','注销卡'))", model.订金, model.流水号);
+            }
+            if (model.欠款 != 0)
+            {
+                DbHelperSQL.ExecuteSql("update Member set 欠款=coalesce(欠款,0)+@p0 where 会员ID=(select 会员ID from SaleMain where 流水号=@p1 and 消费类型 not in ('套餐销售','升级','套餐打包转卡','卡项'))", model.欠款, model.流水号);
             }
         }
 

@@ -314,7 +314,7 @@ namespace BusinessManage
                     {
                         m_SaleMainInfo.是否结账 = true;
                         m_SaleMainInfo.流水号 = m_SaleDetailList[0].流水号.ToString();
-                        new BSaleMain().MemberCheckOut(m_SaleMainInfo.流水号.ToString(), m_SaleMainInfo.结账日期.Value);
+                        new BSaleMain().MemberCheckOut(m_SaleMainInfo.流水号.ToString(), m_SaleMainInfo.结账日期.Value, m_SaleMainInfo.实收款, m_SaleMainInfo.欠款);
                     }                 
                    
                     // 保存付款属性

@@ -35,6 +35,7 @@ namespace BusinessManage
         private bool HasAbilityToBuy(int index)
         {
             m_PushCardMoney = 0;
+            discount = 1;
             bool flag = false;
             if (m_MemberInfo.卡状态 != "正常")
             {
