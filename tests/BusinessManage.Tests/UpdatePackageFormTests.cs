@@ -49,11 +49,11 @@ namespace BusinessManage.Tests
             return form;
         }
 
-        /// <summary>结账：付款窗口按它给出的现金确定，记下保存结果的提示。</summary>
-        private static string CheckOut(UpdatePackageForm form, List<string> texts)
+        /// <summary>结账：付款窗口按它给出的现金（或付 现金）确定，记下保存结果的提示。</summary>
+        private static string CheckOut(UpdatePackageForm form, List<string> texts, decimal? 现金 = null)
         {
             string 流水号 = Dialogs.Field<TextBox>(form, "textBox流水号").Text;
-            Dialogs.Answer(Dialogs.Press("button确定_Click"), Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Answer(现金 == null ? Dialogs.Press("button确定_Click") : MemberSaleScreens.Pay(现金.Value), Dialogs.Close(DialogResult.OK, texts));
             Dialogs.Invoke(form, "buttonOK_Click", form, EventArgs.Empty);
             return 流水号;
         }
@@ -91,18 +91,20 @@ namespace BusinessManage.Tests
         }
 
         [Fact]
-        public void ABalanceUnderSixtyPercentPaysThePriceLessTheBalanceForTheFullNewCard()
+        public void ABalanceUnderSixtyPercentPaysThePriceLessTheBalanceForTheFullNewCardAndAnUnpaidRestIsItsTail()
         {
             NewMember(500m);
             var texts = new List<string>();
             var form = OpenAndChoose();
             Assert.True(Dialogs.Field<DevExpress.XtraEditors.LabelControl>(form, "lablMsg").Visible);
 
-            string 流水号 = CheckOut(form, texts);
+            string 流水号 = CheckOut(form, texts, 2300m);
 
-            Assert.Equal(new[] { "数据保存成功!" }, texts);
-            Assert.Equal(3300m, NewAccounts().Single().套餐金额);
-            Assert.Equal(2500m, new BSalePayforDetail().GetModel(流水号).现金);
+            Assert.StartsWith("数据保存成功，本次购买套餐尾款 ", texts.Single());
+            var account = NewAccounts().Single();
+            Assert.Equal(new[] { 3100m, 200m }, new[] { account.套餐金额, (decimal)account.尾款 });
+            Assert.Equal(new[] { 2300m, 200m }, new[] { new BSalePayforDetail().GetModel(流水号).现金, new BSalePayforDetail().GetModel(流水号).欠款 });
+            Assert.Equal(0m, Convert.ToDecimal(DbHelperSQL.GetSingle("select 欠款 from Member where 会员ID=@p0", 会员ID)));
         }
     }
 }

@@ -370,6 +370,7 @@ namespace BusinessManage.ZhuanKa
                             //更新尾款
                             if (this.m_SalePayforDetailInfo.欠款 > 0)
                             {
+                                this.m_Model.套餐金额 = this.m_Model.套餐金额 - this.m_SalePayforDetailInfo.欠款;
                                 this.m_Model.尾款 = Convert.ToDouble(this.m_SalePayforDetailInfo.欠款);
 
                             }
