@@ -88,19 +88,21 @@ namespace BusinessManage.Tests
             form.Close();
         }
 
+        /// <summary>经理授权先取消，再点确定并授权：退货只写一次。</summary>
         [Fact]
         public void CardGetsItsMoneyAndItsUseBackOnce()
         {
             NewSale();
             var form = Open(true);
 
-            Dialogs.Answer(Pay("-100", ""), Screens.Manager);
+            Dialogs.Answer(Pay("-100", ""), Dialogs.Close(DialogResult.Cancel), Pay("-100", ""), Screens.Manager);
             Dialogs.Invoke(form, "button退货_Click", form, EventArgs.Empty);
 
             MemberAccountInfo card = new BMemberAccount().GetModel(疗程卡ID);
             Assert.Equal(1000m, card.套餐金额);
             Assert.Equal(2, card.已用次数);
             Assert.Equal(1, new BMemberAccountBindItem().GetModel(绑定项目ID).已用次数);
+            Assert.Equal(new[] { -100m, -200m }, new BSaleDetail().GetModelList(" AND 流水号='" + ReturnSale().流水号 + "' ORDER BY 项目编号").Select(l => l.合计));
             var profits = new BSaleProfit().GetModelList(" AND 流水号='" + ReturnSale().流水号 + "' ORDER BY 产品业绩");
             Assert.Equal(new[] { -100m, 0m }, profits.Select(p => p.产品业绩));
             Assert.Equal(new[] { 0m, -200m }, profits.Select(p => p.卡扣产品业绩));

@@ -339,6 +339,8 @@ namespace BusinessManage.TakeGoods
         /// </summary>
         private void SetSaleDetial()
         {
+            m_SaleDetailInfoList.Clear();
+            m_SaleProfitList.Clear();
             foreach (SaleDetailInfo info in m_SaleDetailList)
             {
                 if (info.类型 == "产品" && info.扣套合 == false)
