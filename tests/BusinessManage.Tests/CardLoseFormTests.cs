@@ -71,9 +71,10 @@ namespace BusinessManage.Tests
             var texts = new List<string>();
             var form = Open("挂失", "C001");
             Assert.Equal("挂失【会员：张三　卡号：C001】", form.Text);
+            DbHelperSQL.ExecuteSql("update Member set 欠款=50 where 会员ID=@p0", 会员ID);
             办理(form, new[] { "txtRemark", "卡丢了" }, Fill("textBox密码", "111"), Dialogs.Close(DialogResult.OK, texts),
                 Fill("textBox密码", "888"), Dialogs.Close(DialogResult.OK, texts));
-            Assert.Equal("冻结", Member().卡状态);
+            Assert.Equal(new object[] { "冻结", 50m, null }, new object[] { Member().卡状态, Member().欠款, DbHelperSQL.GetSingle("select 最后消费时间 from Member where 会员ID=@p0", 会员ID) });
             Assert.True(form.IsDisposed);
 
             Assert.True(Open("挂失", "M001", Dialogs.Close(DialogResult.OK, texts)).IsDisposed);

@@ -18,10 +18,11 @@ namespace Lanvotor.Spa.Bll.Member
             return DbHelperSQL.Query("select count(*) as ConsumeTime, coalesce(sum(应收款),0) as ConsumeMoney from SaleMain where 会员编号=@p0 and 是否结账 and date_trunc('month',结账日期)=date_trunc('month',now())", 会员编号).Tables[0];
         }
 
-        /// <summary>按会员ID更新会员（编号、卡号、表面号、密码也在此更改）。</summary>
+        /// <summary>按会员ID更新会员卡操作所改的列：会员编号、卡号、表面号、密码、卡状态（其余列不动）。</summary>
         public void Update(MemberInfo model)
         {
-            DbHelperSQL.Update("Member", model, "会员ID");
+            DbHelperSQL.ExecuteSql("update Member set 会员编号=@p1, 会员卡卡号=@p2, 会员卡表面号=@p3, 会员卡密码=@p4, 卡状态=@p5 where 会员ID=@p0",
+                model.会员ID, model.会员编号, model.会员卡卡号, model.会员卡表面号, model.会员卡密码, model.卡状态);
         }
     }
 }
