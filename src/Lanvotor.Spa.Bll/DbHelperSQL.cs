@@ -11,11 +11,12 @@ namespace Lanvotor.Spa.Bll
 {
     /// <summary>
     /// 数据访问：连接字符串 "Spa" 所指的 PostgreSQL 数据库。
-    /// 条件片段沿用 SQL Server 写法，唯一改写 Convert(Varchar(10),X,120)。
+    /// 条件片段沿用 SQL Server 写法，改写 Convert(Varchar(10),X,120)，LIKE 改为不分大小写的 ILIKE（同 SQL Server 默认排序规则）。
     /// </summary>
     public static class DbHelperSQL
     {
         private static readonly Regex ConvertDate = new Regex(@"Convert\s*\(\s*Varchar\s*\(\s*10\s*\)\s*,\s*([^,()]+?)\s*,\s*120\s*\)", RegexOptions.IgnoreCase);
+        private static readonly Regex Like = new Regex(@"'(?:[^']|'')*'|\bLIKE\b", RegexOptions.IgnoreCase);
         private static readonly Dictionary<string, HashSet<string>> m_Columns = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
 
         public static string ConnectionString
@@ -25,7 +26,8 @@ namespace Lanvotor.Spa.Bll
 
         private static NpgsqlCommand CreateCommand(NpgsqlConnection conn, string sql, object[] values)
         {
-            NpgsqlCommand cmd = new NpgsqlCommand(ConvertDate.Replace(sql, "to_char($1,'YYYY-MM-DD')"), conn);
+            sql = Like.Replace(ConvertDate.Replace(sql, "to_char($1,'YYYY-MM-DD')"), m => m.Value[0] == '\'' ? m.Value : "ILIKE");
+            NpgsqlCommand cmd = new NpgsqlCommand(sql, conn);
             for (int i = 0; i < values.Length; i++)
             {
                 cmd.Parameters.AddWithValue("p" + i, values[i] ?? DBNull.Value);

@@ -65,9 +65,7 @@ namespace BusinessManage.Tests
             var form = Open(member, out view);
             Dialogs.Field<TextBox>(form, "textBox名称").Text = "jk";
             Dialogs.Invoke(form, "buttonSearch_Click", form, EventArgs.Empty);
-            Assert.Equal(0, view.RowCount);
-            Dialogs.Field<TextBox>(form, "textBox名称").Text = "JK";
-            Dialogs.Invoke(form, "buttonSearch_Click", form, EventArgs.Empty);
+            Assert.Equal(1, view.RowCount);
             Assert.Equal("金卡", view.GetRowCellValue(0, Dialogs.Field<GridColumn>(form, "gridColumn套餐名称")));
             Dialogs.Field<TextBox>(form, "textBox名称").Text = "";
             Dialogs.Field<ComboBox>(form, "comboBox类型").Text = "储值卡";
