@@ -61,7 +61,10 @@ namespace BusinessManage.TakeGoods
 
         private void PushCardConsume()
         {
-            m_SaleDetailList = new BSaleDetail().GetModelList(string.Format(" AND 流水号='{0}'", (m_SaleMainInfo.流水号 ?? string.Empty).Replace("'", "''")));
+            if (m_SaleMainInfo != null)
+            {
+                m_SaleDetailList = new BSaleDetail().GetModelList(string.Format(" AND 流水号='{0}'", (m_SaleMainInfo.流水号 ?? string.Empty).Replace("'", "''")));
+            }
 
             //划卡消费
             foreach (SaleDetailInfo info in m_SaleDetailList)
