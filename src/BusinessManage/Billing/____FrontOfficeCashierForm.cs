@@ -718,6 +718,7 @@ namespace BusinessManage.Billing
                     }
                 }
                 MessageBox.Show("数据已成功保存", "保存成功", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.Close();
 
 
             }
@@ -729,7 +730,6 @@ namespace BusinessManage.Billing
             {
 
                 this.Cursor = Cursors.Default;
-                this.Close();
             }
         }
 
@@ -1221,12 +1221,12 @@ namespace BusinessManage.Billing
                         }
                     }
 
-                    if (m_FocusedRowChangedModel.类型 == "产品")
+                    if (m_FocusedRowChangedModel.提成方案 != 1 && m_FocusedRowChangedModel.类型 == "产品")
                     {
                         m_SaleProfitInfo.产品业绩 = m_FocusedRowChangedModel.合计 * m_SaleProfitInfo.业绩比例;
                     }
 
-                    if (m_FocusedRowChangedModel.类型 == "项目")
+                    if (m_FocusedRowChangedModel.提成方案 != 1 && m_FocusedRowChangedModel.类型 == "项目")
                     {
                         m_SaleProfitInfo.付现金业绩 = m_FocusedRowChangedModel.合计 * m_SaleProfitInfo.业绩比例;
                     }
