@@ -113,6 +113,7 @@ namespace BusinessManage
             this.textBox存款金额.Text = "0";
 
            this.gridControl2.DataSource=null;
+            m_SaleProfitInfoList.Clear();
             this.gridView2.RefreshData();
             this.textBox实际付款金额.Text = "0";
         }
@@ -374,6 +375,11 @@ namespace BusinessManage
 
         private void textBox存款金额_Leave(object sender, EventArgs e)
         {
+            decimal amount;
+            if (!decimal.TryParse(this.textBox存款金额.Text, out amount))
+            {
+                this.textBox存款金额.Text = "0";
+            }
             if (m_MemberInfo != null &&  Convert.ToDecimal(this.textBox存款金额.Text) > m_MemberInfo.欠款)
             {
                 textBox存款金额.Text = Math.Round(m_MemberInfo.欠款, 1).ToString();
@@ -385,6 +391,12 @@ namespace BusinessManage
                 this.计业绩TextEdit.Text = this.textBox实际付款金额.Text;
                 SetSaleMainTable();
                 SetSaleDetailTable();
+                foreach (var model in m_SaleProfitInfoList)
+                {
+                    model.MXGUID = m_SaleDetailInfo.MXGuid;
+                    model.其它业绩 = Convert.ToDecimal(this.textBox实际付款金额.Text);
+                }
+                gridView2.RefreshData();
             }
         }
 
