@@ -137,6 +137,7 @@ namespace BusinessManage
         {
             this.textBox实际付款金额.Text = "";
             this.textBox存款金额.Text = "0";
+            m_SaleProfitInfoList.Clear();
             gridControl2.DataSource = null;
             gridView2.RefreshData();
             this.textBox实际付款金额.Text = "0";
@@ -335,7 +336,7 @@ namespace BusinessManage
         /// <param name="e"></param>
         private void button添加员工_Click(object sender, EventArgs e)
         {
-            if (Convert.ToDecimal(this.textBox存款金额.Text) <= 0)
+            if (m_SaleDetailInfo == null || Convert.ToDecimal(this.textBox存款金额.Text) <= 0)
             {
                 MessageBox.Show("请输入存款金额!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.textBox存款金额.Focus();
@@ -406,7 +407,7 @@ namespace BusinessManage
             {
                 MessageBox.Show("请先输入会员编号或卡号!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            else if (radioButton订金.Checked && gridLookUpEditPackageInfo.EditValue.ToString() == "")
+            else if (radioButton订金.Checked && Convert.ToString(gridLookUpEditPackageInfo.EditValue) == "")
             {
                 MessageBox.Show("请选择要预定的套餐!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -417,6 +418,8 @@ namespace BusinessManage
             }
             else
             {
+                SetSaleMainTable();
+                SetSaleDetailTable();
                 PaymentForm form = new PaymentForm(m_MemberInfo, m_SaleMainInfo, new List<SaleDetailInfo>());
                 if (form.ShowDialog() == DialogResult.OK)
                 {
@@ -498,6 +501,11 @@ namespace BusinessManage
         /// <param name="e"></param>
         private void textBox存款金额_Leave(object sender, EventArgs e)
         {
+            decimal amount;
+            if (!decimal.TryParse(this.textBox存款金额.Text, out amount))
+            {
+                this.textBox存款金额.Text = "0";
+            }
             if (m_MemberInfo != null)
             {
                 this.计业绩TextEdit.Text = this.textBox存款金额.Text;
@@ -568,7 +576,7 @@ namespace BusinessManage
             {
                 m_SaleDetailInfo.备注 = "订金";
                 m_SaleDetailInfo.类型 = "套餐";
-                m_SaleDetailInfo.项目编号 = this.gridLookUpEditPackageInfo.EditValue.ToString();
+                m_SaleDetailInfo.项目编号 = Convert.ToString(this.gridLookUpEditPackageInfo.EditValue);
                 m_SaleDetailInfo.项目类别 = "";
                 m_SaleDetailInfo.项目名称 = gridLookUpEditPackageInfo.Text;
             }
@@ -580,6 +588,10 @@ namespace BusinessManage
             m_SaleDetailInfo.数量 = 1;
             m_SaleDetailInfo.折扣率 = 1;
             m_SaleDetailInfo.合计 = m_SaleDetailInfo.单价 * m_SaleDetailInfo.折扣率;
+            foreach (SaleProfitInfo profitInfo in m_SaleProfitInfoList)
+            {
+                profitInfo.MXGUID = m_SaleDetailInfo.MXGuid;
+            }
         }
         #endregion
 
