@@ -239,6 +239,10 @@ namespace BusinessManage
             this.m_SaleDetailInfo.合计 = this.m_SaleDetailInfo.单价 * this.m_SaleDetailInfo.折扣率;
             this.m_SaleDetailInfo.计业绩 = this.m_SaleDetailInfo.合计;
             this.m_SaleDetailInfo.会员账户Id = this.m_MemberAccountModel.会员账户ID;
+            foreach (var profit in m_SaleProfitInfoList)
+            {
+                profit.MXGUID = this.m_SaleDetailInfo.MXGuid;
+            }
         }
 
 
@@ -257,6 +261,8 @@ namespace BusinessManage
             this.gridControl2.DataSource = null;
             this.gridView2.RefreshData();
             this.textBox实际付款金额.Text = "0";
+            this.m_MemberAccountModel = null;
+            this.m_SaleProfitInfoList.Clear();
         }
 
         #endregion
@@ -273,9 +279,15 @@ namespace BusinessManage
                 MessageBox.Show("请输入存款金额!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.textBox存款金额.Focus();
             }
+            else if (this.m_MemberAccountModel == null)
+            {
+                MessageBox.Show("请选择要存款的卡项!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
             else
             {
                 //结账
+                SetSaleMainTable(this.m_MemberAccountModel);
+                SetSaleDetailTable();
                 var frm = new PaymentForm(m_MemberInfo,m_SaleMainInfo,new List<SaleDetailInfo>());
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
@@ -315,6 +327,10 @@ namespace BusinessManage
                             PrintService server = new PrintService(GetPrintContent());
                             server.Print();
                         }                        
+                        this.Cursor = Cursors.Arrow;
+                        MessageBox.Show("存款操作成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        
+                        this.Close();
                     }
                     catch(Exception ex)
                     {
@@ -323,9 +339,6 @@ namespace BusinessManage
                     finally
                     {
                         this.Cursor = Cursors.Arrow;
-                        MessageBox.Show("存款操作成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        
-                        this.Close();
                     }                  
 
                 }
@@ -513,6 +526,7 @@ namespace BusinessManage
                 if (selectedForm.ShowDialog() == DialogResult.OK)
                 {
                     SaleProfitInfo model = new SaleProfitInfo();
+                    if (this.m_SaleDetailInfo == null) SetSaleDetailTable();
                     model.MXGUID = this.m_SaleDetailInfo.MXGuid;
                     model.YJGUID = Guid.NewGuid();
                     model.操作分店 = CommonAttribute.ShopInfo.分店编号;
@@ -566,6 +580,11 @@ namespace BusinessManage
         /// <param name="e"></param>
         private void textBox存款金额_Leave(object sender, EventArgs e)
         {
+            decimal amount;
+            if (!decimal.TryParse(this.textBox存款金额.Text, out amount))
+            {
+                this.textBox存款金额.Text = "0";
+            }
             if (this.m_MemberAccountModel != null)
             {
                 this.计业绩TextEdit.Text = this.textBox存款金额.Text;
