@@ -574,11 +574,13 @@ namespace BusinessManage
                         {
                             if (!m_FocusedRowChangedModel.是否划卡)
                             {
+                                bool matched = false;
                                 foreach (var item in m_SalesCommissionList)
                                 {
                                     SalesCommissionInfo tempModel = item;
                                     if (m_SaleProfitInfo.职位名称 == tempModel.职位名称)
                                     {
+                                        matched = true;
                                         if ("销售比例".Equals(tempModel.业绩方式))
                                         {
                                             if ((tempModel.业绩值 > 0) && (tempModel.业绩值 <= 100))
@@ -618,7 +620,7 @@ namespace BusinessManage
                                             m_SaleProfitInfo.服务提成 = tempModel.提成值;
                                         }
                                     }
-                                    else
+                                    else if (!matched)
                                     {
                                         m_SaleProfitInfo.独立卡项业绩 = m_FocusedRowChangedModel.合计;
                                     }
