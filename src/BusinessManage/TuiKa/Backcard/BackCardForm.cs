@@ -136,7 +136,7 @@ namespace BusinessManage.TuiKa
                 }
                 else
                 {
-                    m_SaleMain.手续费 = -Convert.ToDecimal(this.textEdit其它费用.Text.Trim());
+                    m_SaleMain.手续费 = -(this.textEdit其它费用.Text.Trim() == string.Empty ? 0 : Convert.ToDecimal(this.textEdit其它费用.Text.Trim()));
                     m_SaleMain.应收款 = Convert.ToDecimal(this.textBox实际退款金额.Text.Trim());
                     m_SaleMain.卡项消费 = m_SaleMain.应收款;
                     if (m_SaleMain.手续费 != 0)
@@ -318,6 +318,8 @@ namespace BusinessManage.TuiKa
         {
             if (this.textBoxPackageName.Text.Trim() != string.Empty)
             {
+                if (this.textEdit其它费用.Text.Trim() == string.Empty)
+                    this.textEdit其它费用.Text = "0";
                 if (Convert.ToDecimal(this.textEdit其它费用.Text) > this.m_MemberAccountModel.套餐金额)
                 {
                     this.textEdit其它费用.Focus();
