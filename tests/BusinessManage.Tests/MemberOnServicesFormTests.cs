@@ -57,10 +57,10 @@ namespace BusinessManage.Tests
             var texts = new List<string>();
             string 流水号 = SaveOpenTicket(out MemberOnServicesForm form);
 
-            Dialogs.Answer(Dialogs.Close(DialogResult.Yes, texts));
+            Dialogs.Answer(Dialogs.Close(DialogResult.Yes, texts), Dialogs.Close(DialogResult.OK, texts));
             Dialogs.Invoke(form, "btnCancel_Click", form, EventArgs.Empty);
 
-            Assert.Equal(new[] { "系统将会删除该笔单据，确定要删除单据吗？" }, texts);
+            Assert.Equal(new[] { "系统将会删除该笔单据，确定要删除单据吗？", "删除成功！" }, texts);
             Assert.Equal(new long[] { 0, 0, 0, 0 }, Rows(流水号));
             Assert.Equal(0, Dialogs.Field<GridView>(form, "MemberRecordgridView").RowCount);
             form.Close();

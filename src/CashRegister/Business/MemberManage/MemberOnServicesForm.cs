@@ -93,6 +93,7 @@ namespace BusinessManage {
         private void btnCheck_Click(object sender, EventArgs e) {
             int rowHandle = MemberRecordgridView.GetDataSourceRowIndex(MemberRecordgridView.FocusedRowHandle);
             if (rowHandle < 0) return;
+            m_SaleProfitHashTable = new Hashtable();
             if (m_SaleMainInfoList[rowHandle].会员编号 != "散客") {
                 try {
                     m_MemberInfo = m_BMember.GetListArray(string.Format(" 1=1 AND 会员编号='{0}'", m_SaleMainInfoList[rowHandle].会员编号.ToString()))[0];
@@ -152,8 +153,9 @@ namespace BusinessManage {
             if (DialogResult.Yes == MessageBox.Show(string.Format("系统将会删除该笔单据，确定要删除单据吗？"), "信息提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) {
                 try {
                     B_BSaleMain.Delete(m_SaleMainInfoList[rowHandle].流水号.ToString());
-                } catch {
                     MessageBox.Show("删除成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                } catch (Exception ex) {
+                    MessageBox.Show(ex.ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             GetMemberInfoShop();
