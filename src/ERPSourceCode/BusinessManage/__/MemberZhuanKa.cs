@@ -441,7 +441,16 @@ namespace BusinessManage.ZhuanKa
             int index = CommonMethod.GetDataSourceRowIndex(gridView2);
             if (index < 0)
                 return;
+            var removedId = m_TempList[index].会员账户ID;
             m_TempList.RemoveAt(index);
+            for (int i = m_SaleDetailInfoList.Count - 1; i >= 0; i--)
+            {
+                if (m_SaleDetailInfoList[i].MemberAccountInfo != null && m_SaleDetailInfoList[i].MemberAccountInfo.会员账户ID == removedId)
+                {
+                    if (m_SaleDetailInfoList.Count > 1) m_SaleDetailInfoList.RemoveAt(i);
+                    else isFirst = true;
+                }
+            }
             gridView2.RefreshData();
         }
 
@@ -520,6 +529,12 @@ namespace BusinessManage.ZhuanKa
                 MessageBox.Show("请选择需要转卡的卡项", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
+            decimal _计业绩, _计消耗;
+            if (!decimal.TryParse(计业绩TextEdit.Text, out _计业绩) || !decimal.TryParse(计消耗TextEdit.Text, out _计消耗))
+            {
+                MessageBox.Show("请输入有效的计业绩和计消耗!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             for (int i = 0; i < m_SaleDetailInfoList.Count; i++)
             {
@@ -570,8 +585,8 @@ namespace BusinessManage.ZhuanKa
                 }
                 m_SaleDetailInfoList[0].划卡名称 = remark;
 
-                m_SaleDetailInfoList[0].计业绩 = Convert.ToDecimal(计业绩TextEdit.Text);
-                m_SaleDetailInfoList[0].计消耗 = Convert.ToDecimal(计消耗TextEdit.Text);
+                m_SaleDetailInfoList[0].计业绩 = _计业绩;
+                m_SaleDetailInfoList[0].计消耗 = _计消耗;
 
                 if (m_SaleDetailInfoList[0].计消耗 == 0 && m_SaleDetailInfoList[0].计业绩 == 0)
                 {
