@@ -388,6 +388,10 @@ namespace BusinessManage
                                             m_buckleCard += Convert.ToDecimal(dic.Value);//划卡的钱
                                         }
                                     }
+                                    if (m_SaleDetailList[rowIndex].是否划卡 && m_SaleDetailList[rowIndex].划卡GUID == brushForm.SelectedMemberAccountModel.会员账户ID)
+                                    {
+                                        m_buckleCard -= m_SaleDetailList[rowIndex].划卡金额;
+                                    }
                                     if (m_buckleCard == brushForm.SelectedMemberAccountModel.套餐金额)
                                     {
                                         MessageBox.Show("您卡内的有效金额已不足本次支付，请先充值!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -429,6 +433,10 @@ namespace BusinessManage
                                         this.m_PushCardMoney = brushForm.SelectedMemberAccountModel.套餐金额 - m_buckleCard;
                                     }
 
+                                    if (m_SaleDetailList[rowIndex].是否划卡 && ht.ContainsKey(m_SaleDetailList[rowIndex].划卡GUID))
+                                    {
+                                        ht[m_SaleDetailList[rowIndex].划卡GUID] = Convert.ToDecimal(ht[m_SaleDetailList[rowIndex].划卡GUID]) - m_SaleDetailList[rowIndex].划卡金额;
+                                    }
                                     m_SaleDetailList[rowIndex].MemberAccountBindItemID = m_BindItemGUID; ;
                                     m_SaleDetailList[rowIndex].MemberAccountInfo = brushForm.SelectedMemberAccountModel;
                                     m_SaleDetailList[rowIndex].划卡名称 = brushForm.SelectedMemberAccountModel.套餐名称;
@@ -472,6 +480,7 @@ namespace BusinessManage
         private bool JudgeItemIsPushCard(SaleDetailInfo Smodel, Lanvotor.Spa.Model.Business.MemberAccountInfo Mmodel)
         {
             m_BindItemBindPrice = 0;
+            m_BindItemGUID = Guid.Empty;
 
             bool flag = false;
 
@@ -740,6 +749,7 @@ namespace BusinessManage
                         m_SaleDetailList[e.RowHandle].合计 = m_SaleDetailList[e.RowHandle].划卡金额;
                     }
 
+                    ht[m_SaleDetailList[e.RowHandle].MemberAccountInfo.会员账户ID] = Convert.ToDecimal(ht[m_SaleDetailList[e.RowHandle].MemberAccountInfo.会员账户ID]) + m_SaleDetailList[e.RowHandle].合计 - m_SaleDetailList[e.RowHandle].划卡金额;
                     m_SaleDetailList[e.RowHandle].划卡金额 = m_SaleDetailList[e.RowHandle].合计;
                     m_SaleDetailList[e.RowHandle].计消耗 = m_SaleDetailList[e.RowHandle].划卡金额;
                     m_SaleDetailList[e.RowHandle].计业绩 = 0;
