@@ -650,6 +650,7 @@ namespace BusinessManage.MemberCard
 
         private void 清除有效期ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Permissions.HasPermission(Permissions.会员管理.增减卡项信息.修改.Value)) { MessageBox.Show("您没有【修改】操作权限", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand); return; }
             int index = gridView2.GetDataSourceRowIndex(gridView2.FocusedRowHandle);
             if (index < 0) { return; }
             m_MemberAccountBindItemInfo = MemberAccountBindItemList[index];
