@@ -27,6 +27,7 @@ namespace BusinessManage
         DataSet m_SaleMailDataSet = new DataSet();
         DataTable m_SaleMailDataTable = new DataTable();
         DataTable m_SaleDetialTable = new DataTable();
+        private readonly object m_LoadLock = new object();
         #endregion
         #region 通知
         Receiver m_Receiver = new Receiver();
@@ -69,43 +70,53 @@ namespace BusinessManage
         /// </summary>
         private void InitData()
         {
-            //获取数据集
-            m_SaleMailDataSet = (new BSaleMain()).GetList(GetStrWhere());
-            //取得销售主表的
-            m_SaleMailDataTable = m_SaleMailDataSet.Tables[0];
-            m_SaleMailDataTable.TableName = "SaleMain";
-
-            m_SaleMailDataTable.PrimaryKey = new DataColumn[] { m_SaleMailDataTable.Columns["流水号"] };
-
-            /*构造销售明细表的查询条件*/
-            string detailWhere = " AND 流水号 in (";
-            foreach (DataRow row in m_SaleMailDataTable.Rows)
+            lock (m_LoadLock)
             {
-                detailWhere = detailWhere + "'" + row["流水号"].ToString().Replace("'", "''") + "',";
-            }
-            //去掉销售明细表查询条件中多余的逗号
-            if (m_SaleMailDataTable.Rows.Count > 0)
-            {
-                detailWhere = detailWhere.Substring(0, detailWhere.Length - 1) + ")";
-            }
-            else
-            {
-                detailWhere = " AND 1=2";
-            }
-            DataSet saleDetialDataSet = (new BSaleDetail()).GetList(detailWhere);
-            m_SaleDetialTable = saleDetialDataSet.Tables[0].Copy();
-            m_SaleDetialTable.TableName = "SaleDetail";
+                try
+                {
+                    //获取数据集
+                    m_SaleMailDataSet = (new BSaleMain()).GetList(GetStrWhere());
+                    //取得销售主表的
+                    m_SaleMailDataTable = m_SaleMailDataSet.Tables[0];
+                    m_SaleMailDataTable.TableName = "SaleMain";
 
-            //将销售明细加入数据集合
-            m_SaleMailDataSet.Tables.Add(m_SaleDetialTable);
+                    m_SaleMailDataTable.PrimaryKey = new DataColumn[] { m_SaleMailDataTable.Columns["流水号"] };
 
-            /*关联订单与订单明细*/
-            /*1.添加关联关系*/
-            m_SaleMailDataSet.Relations.Add("消费明细",
-                m_SaleMailDataSet.Tables["SaleMain"].Columns["流水号"],
-                m_SaleMailDataSet.Tables["SaleDetail"].Columns["流水号"]);
-            BeginInvoke(new EventHandler(BindDataSource), null, EventArgs.Empty);
-            BeginInvoke(new EventHandler(SetButtonVisibleState), true, EventArgs.Empty);
+                    /*构造销售明细表的查询条件*/
+                    string detailWhere = " AND 流水号 in (";
+                    foreach (DataRow row in m_SaleMailDataTable.Rows)
+                    {
+                        detailWhere = detailWhere + "'" + row["流水号"].ToString().Replace("'", "''") + "',";
+                    }
+                    //去掉销售明细表查询条件中多余的逗号
+                    if (m_SaleMailDataTable.Rows.Count > 0)
+                    {
+                        detailWhere = detailWhere.Substring(0, detailWhere.Length - 1) + ")";
+                    }
+                    else
+                    {
+                        detailWhere = " AND 1=2";
+                    }
+                    DataSet saleDetialDataSet = (new BSaleDetail()).GetList(detailWhere);
+                    m_SaleDetialTable = saleDetialDataSet.Tables[0].Copy();
+                    m_SaleDetialTable.TableName = "SaleDetail";
+
+                    //将销售明细加入数据集合
+                    m_SaleMailDataSet.Tables.Add(m_SaleDetialTable);
+
+                    /*关联订单与订单明细*/
+                    /*1.添加关联关系*/
+                    m_SaleMailDataSet.Relations.Add("消费明细",
+                        m_SaleMailDataSet.Tables["SaleMain"].Columns["流水号"],
+                        m_SaleMailDataSet.Tables["SaleDetail"].Columns["流水号"]);
+                    BeginInvoke(new EventHandler(BindDataSource), null, EventArgs.Empty);
+                    BeginInvoke(new EventHandler(SetButtonVisibleState), true, EventArgs.Empty);
+                }
+                catch (Exception)
+                {
+                    //加载失败或窗体已关闭时不再更新界面
+                }
+            }
         }
         #endregion
 
