@@ -296,6 +296,7 @@ namespace BusinessManage.ZhuanKa
                                         else
                                         {
                                             m_MemberAccountInfo = brushCardForm.SelectedMemberAccountModel;
+                                            this.m_PackageInfo = null;
                                             LoadMemeberPackageInfo(brushCardForm.SelectedMemberAccountModel);
                                             this.textBox比例.Text = Math.Round((Convert.ToDecimal(m_MemberAccountInfo.卡内金额) / m_MemberAccountInfo.价格) * 100, 1).ToString();
                                             if (Convert.ToDecimal(m_MemberAccountInfo.卡内金额) / m_MemberAccountInfo.价格 >= 0.6m)
