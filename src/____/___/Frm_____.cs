@@ -246,6 +246,7 @@ namespace BusinessManage
         /// </summary>
         private void ClearPackageInfo()
         {
+            m_SaleProfitInfoList.Clear();
             textBoxPackageName.Text = "";
             textBoxPackageCardMoney.Text = "";
             textBox实际欠尾.Text = "";
@@ -308,12 +309,14 @@ namespace BusinessManage
             BrushCardForm brushCardForm = new BrushCardForm(m_MemberInfo);
             if (brushCardForm.ShowDialog() == DialogResult.OK)
             {
-                m_MemberAccountModel = brushCardForm.SelectedMemberAccountModel;
-                if (m_MemberAccountModel.尾款 == 0)
+                MemberAccountInfo selectedAccount = brushCardForm.SelectedMemberAccountModel;
+                if (selectedAccount.尾款 == 0)
                 {
                     MessageBox.Show("该套餐尾款为￥0无需补尾!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
+                m_MemberAccountModel = selectedAccount;
+                ClearPackageInfo();
                 textBox欠尾.Text = m_MemberAccountModel.尾款.ToString();
                 计业绩TextEdit.Text = m_MemberAccountModel.尾款.ToString();
                 SetPackageInfo(brushCardForm.SelectedMemberAccountModel);
@@ -395,6 +398,8 @@ namespace BusinessManage
             {
                 Cursor = Cursors.WaitCursor;
                 new BSaleMain().Add(m_SaleMainInfo);
+                m_SaleDetailInfo.单价 = m_SaleMainInfo.实收款;
+                m_SaleDetailInfo.合计 = m_SaleDetailInfo.单价 * m_SaleDetailInfo.折扣率;
                 m_SaleDetailInfo.计业绩 = Convert.ToDecimal(计业绩TextEdit.Text);
                 m_SaleDetailInfo.计消耗 = Convert.ToDecimal(计消耗TextEdit.Text);
                 new BSaleDetail().Add(m_SaleDetailInfo);
@@ -615,6 +620,10 @@ namespace BusinessManage
 
         private void textBox欠尾_TextChanged(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(textBox欠尾.Text.Trim()))
+            {
+                return;
+            }
             if (Convert.ToDecimal(textBox欠尾.Text) < 0)
             {
                 textBox欠尾.Focus();
