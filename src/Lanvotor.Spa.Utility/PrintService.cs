@@ -1,10 +1,12 @@
+using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Windows.Forms;
 
 namespace Lanvotor.Spa.Utility
 {
     /// <summary>
-    /// 把小票文字打印到默认打印机；没有安装打印机时不打印。
+    /// 把小票文字打印到默认打印机；没有安装打印机时不打印，打印失败时提示，不抛给调用者。
     /// </summary>
     public class PrintService
     {
@@ -27,7 +29,14 @@ namespace Lanvotor.Spa.Utility
                 }
                 format.SetTabStops(0, new float[] { 60, 60, 60 });
                 document.PrintPage += (sender, e) => e.Graphics.DrawString(m_Content, font, Brushes.Black, e.MarginBounds.Location, format);
-                document.Print();
+                try
+                {
+                    document.Print();
+                }
+                catch (Exception printException)
+                {
+                    MessageBox.Show("小票打印失败,错误信息：" + printException.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
             }
         }
     }
