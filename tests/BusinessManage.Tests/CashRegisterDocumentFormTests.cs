@@ -14,12 +14,13 @@ namespace BusinessManage.Tests
 {
     public class CashRegisterDocumentFormTests
     {
-        /// <summary>产品 P001 玫瑰精油 120，项目 X001 全身按摩 200，美疗师 2001；主窗口 收银 › menuText 打开的开单界面。</summary>
+        /// <summary>产品 P001 玫瑰精油 120，项目 X001 全身按摩 200（美疗师固定业绩 180），美疗师 2001；主窗口 收银 › menuText 打开的开单界面。</summary>
         public static CashRegisterDocumentForm Open(string menuText = "散客消费")
         {
             TestDb.Reset();
             DbHelperSQL.ExecuteSql(@"insert into Product (物品编号ID, 物品编号, 物品名称, 类别名称, 单价, 提成方案) values (gen_random_uuid(), 'P001', '玫瑰精油', '精油', 120, 1);
                 insert into Item (项目ID, 项目编号, 项目名称, 类别名称, 销售单价, 提成方案) values (gen_random_uuid(), 'X001', '全身按摩', '按摩', 200, 1);
+                insert into SalesCommission (TCGUID, 职位名称, 业绩方式, 业绩值, 提成方式, 提成值, 赠送提成) select 项目ID, '美疗师', '固定金额', 180, '', 0, 0 from Item;
                 insert into EmployeeDetails (员工编号, 姓名, 职位名称, 分店编号) values ('2001', '李美', '美疗师', '01')");
             return Screens.Open<CashRegisterDocumentForm>(0, menuText);
         }
@@ -55,7 +56,7 @@ namespace BusinessManage.Tests
             Assert.Equal(customer.散客资料Id, sale.会员ID);
             Assert.Equal(new object[] { "散客", "S001", true, 320m, 120m, 200m, 320m }, new object[] { sale.会员编号, sale.收据单号, sale.是否结账, sale.应收款, sale.产品消费, sale.项目消费, sale.实收款 });
             var profit = DbHelperSQL.GetModel<SaleProfitInfo>("select * from SaleProfit");
-            Assert.Equal(new object[] { "2001", 200m, true }, new object[] { profit.员工编号, profit.付现金业绩, profit.状态 });
+            Assert.Equal(new object[] { "2001", 180m, true }, new object[] { profit.员工编号, profit.付现金业绩, profit.状态 });
             Assert.True(form.IsDisposed);
         }
 

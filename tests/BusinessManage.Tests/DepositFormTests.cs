@@ -54,5 +54,24 @@ namespace BusinessManage.Tests
             Assert.Equal(new[] { 500m, 100m, 300m }, new[] { pay.现金, pay.订金, pay.欠款 });
             Assert.Equal(new[] { 400m, 600m }, new[] { Value("select 订金 from Member where 会员编号='M001'"), Value("select 欠款 from Member where 会员编号='M001'") });
         }
+
+        [Fact]
+        public void AnotherMemberEnteredKeepsNeitherTheCardNorTheEmployeesOfTheLast()
+        {
+            var texts = new List<string>();
+            var form = Prepare();
+            DbHelperSQL.ExecuteSql("insert into Member (会员ID, 会员编号, 姓名, 性别, 订金, 欠款, 可用积分) values (gen_random_uuid(), 'M002', '赵敏', '女', 0, 0, 0)");
+            EnterMember(form, "M002");
+            Dialogs.Field<TextBox>(form, "textBox存款金额").Text = "1000";
+            Dialogs.Invoke(form, "textBox存款金额_Leave", form, EventArgs.Empty);
+
+            string 流水号 = CheckOut(form, Dialogs.Close(DialogResult.OK, texts));
+
+            Assert.Equal(new[] { "请选择要存款的卡项!" }, texts);
+            Assert.Equal(1000m, Value("select 套餐金额 from MemberAccount where 套餐编号='CZ01'"));
+            Assert.Equal(new long[] { 0, 0, 0, 0 }, Rows(流水号));
+            Assert.Empty(Dialogs.Field<List<SaleProfitInfo>>(form, "m_SaleProfitInfoList"));
+            form.Close();
+        }
     }
 }

@@ -29,12 +29,12 @@ namespace BusinessManage.Tests
             return Screens.Open<T>(1, menuText);
         }
 
-        /// <summary>在查询框输入 M001，按"会员进入"。</summary>
-        public static void EnterMember(Form form)
+        /// <summary>在查询框输入会员编号（默认 M001），按"会员进入"。</summary>
+        public static void EnterMember(Form form, string 会员编号 = "M001")
         {
             var box = Dialogs.Field<ButtonEdit>(form, "buttonEdit会员卡号");
             Dialogs.Invoke(form, "buttonEdit会员卡号_Enter", box, EventArgs.Empty);
-            box.Text = "M001";
+            box.Text = 会员编号;
             Dialogs.Invoke(form, "button会员进入_Click", form, EventArgs.Empty);
         }
 

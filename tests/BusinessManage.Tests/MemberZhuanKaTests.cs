@@ -92,6 +92,9 @@ namespace BusinessManage.Tests
             ChoosePackage(form, 0);
             AddCard(form, "金卡", Amount(600));
             AddCard(form, "银卡", Amount(400));
+            Dialogs.Field<GridView>(form, "gridView2").FocusedRowHandle = 1;
+            Dialogs.Invoke(form, "simpleButtonDelete_Click", form, EventArgs.Empty);
+            AddCard(form, "银卡", Amount(400));
             Dialogs.Answer(f =>
             {
                 var grid = Dialogs.Field<DataGridView>(f, "dataGridView折扣率");

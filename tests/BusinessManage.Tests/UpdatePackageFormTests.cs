@@ -91,6 +91,26 @@ namespace BusinessManage.Tests
         }
 
         [Fact]
+        public void AnotherOldCardChosenAfterTheNewPackageAsksForTheNewPackageAgain()
+        {
+            NewMember(800m);
+            var texts = new List<string>();
+            var form = OpenAndChoose();
+            DbHelperSQL.ExecuteSql(@"insert into MemberAccount (会员账户ID, 会员ID, 套餐编号, 套餐名称, 套餐类型, 价格, 套餐金额, 尾款, 使用次数, 已用次数, 购买日期, 使用期限, 使用期限类型)
+                values (gen_random_uuid(), @p0, 'YK', '银卡', 2, 2000, 1500, 0, 0, 0, now(), -1, 1)", 会员ID);
+            Dialogs.Answer(MemberSaleScreens.PickCard("银卡"));
+            Dialogs.Invoke(form, "simpleButtonSelectOldPackage_Click", form, EventArgs.Empty);
+
+            Dialogs.Answer(Dialogs.Close(DialogResult.OK, texts));
+            Dialogs.Invoke(form, "buttonOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(new[] { "请先选升级后的套餐!" }, texts);
+            Assert.Empty(NewAccounts());
+            Assert.Equal(0L, Convert.ToInt64(DbHelperSQL.GetSingle("select count(*) from SaleMain")));
+            form.Close();
+        }
+
+        [Fact]
         public void ABalanceUnderSixtyPercentPaysThePriceLessTheBalanceForTheFullNewCardAndAnUnpaidRestIsItsTail()
         {
             NewMember(500m);
