@@ -437,7 +437,7 @@ namespace BusinessManage
                                     {
                                         ht[m_SaleDetailList[rowIndex].划卡GUID] = Convert.ToDecimal(ht[m_SaleDetailList[rowIndex].划卡GUID]) - m_SaleDetailList[rowIndex].划卡金额;
                                     }
-                                    m_SaleDetailList[rowIndex].MemberAccountBindItemID = m_BindItemGUID; ;
+                                    m_SaleDetailList[rowIndex].MemberAccountBindItemID = m_BindItemGUID;
                                     m_SaleDetailList[rowIndex].MemberAccountInfo = brushForm.SelectedMemberAccountModel;
                                     m_SaleDetailList[rowIndex].划卡名称 = brushForm.SelectedMemberAccountModel.套餐名称;
                                     m_SaleDetailList[rowIndex].是否划卡 = true;
