@@ -143,38 +143,46 @@ namespace BusinessManage
         private void ViewData()
         {
             SetButtonVisibleState(false, null);
-            System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(InitData));
+            string strSaleWhere = GetStrWhere();
+            System.Threading.Thread thread = new System.Threading.Thread(delegate() { InitData(strSaleWhere); });
             thread.Name = "LoadData";
             thread.Start();
         }
         #endregion
 
         #region 后台线程调用的方法
-        private void InitData()
+        private void InitData(string strSaleWhere)
         {
-            m_SaleMailDataSet = new Lanvotor.Spa.Bll.Business.BSaleMain().GetList(GetStrWhere());
-            m_SaleMailDataTable = m_SaleMailDataSet.Tables[0];
-            m_SaleMailDataTable.TableName = "SaleMain";
-            m_SaleMailDataTable.PrimaryKey = new DataColumn[1] { m_SaleMailDataTable.Columns["流水号"] };
-            string strWhere = " AND 流水号 in (";
-            foreach (DataRow dr in m_SaleMailDataTable.Rows)
+            try
             {
-                strWhere = strWhere + "'" + EscapeSql(dr["流水号"].ToString()) + "',";
+                DataSet saleMailDataSet = new Lanvotor.Spa.Bll.Business.BSaleMain().GetList(strSaleWhere);
+                DataTable saleMailDataTable = saleMailDataSet.Tables[0];
+                saleMailDataTable.TableName = "SaleMain";
+                saleMailDataTable.PrimaryKey = new DataColumn[1] { saleMailDataTable.Columns["流水号"] };
+                string strWhere = " AND 流水号 in (";
+                foreach (DataRow dr in saleMailDataTable.Rows)
+                {
+                    strWhere = strWhere + "'" + EscapeSql(dr["流水号"].ToString()) + "',";
+                }
+                if (saleMailDataTable.Rows.Count > 0)
+                {
+                    strWhere = strWhere.Substring(0, strWhere.Length - 1) + ")";
+                }
+                else
+                {
+                    strWhere = " AND 1=2";
+                }
+                DataSet DetailDataSert = new Lanvotor.Spa.Bll.Business.BSaleDetail().GetList(strWhere);
+                DataTable saleDetialTable = DetailDataSert.Tables[0].Copy();
+                saleDetialTable.TableName = "SaleDetail";
+                saleMailDataSet.Tables.Add(saleDetialTable);
+                saleMailDataSet.Relations.Add("消费明细", saleMailDataSet.Tables["SaleMain"].Columns["流水号"], saleMailDataSet.Tables["SaleDetail"].Columns["流水号"]);
+                this.BeginInvoke(new System.EventHandler(BindDataSource), saleMailDataSet, EventArgs.Empty);
             }
-            if (m_SaleMailDataTable.Rows.Count > 0)
+            catch (Exception ex)
             {
-                strWhere = strWhere.Substring(0, strWhere.Length - 1) + ")";
+                this.BeginInvoke(new MethodInvoker(delegate { MessageBox.Show(ex.Message, "查询失败", MessageBoxButtons.OK, MessageBoxIcon.Stop); }));
             }
-            else
-            {
-                strWhere = " AND 1=2";
-            }
-            DataSet DetailDataSert = new Lanvotor.Spa.Bll.Business.BSaleDetail().GetList(strWhere);
-            m_SaleDetialTable = DetailDataSert.Tables[0].Copy();
-            m_SaleDetialTable.TableName = "SaleDetail";
-            m_SaleMailDataSet.Tables.Add(m_SaleDetialTable);
-            m_SaleMailDataSet.Relations.Add("消费明细", m_SaleMailDataSet.Tables["SaleMain"].Columns["流水号"], m_SaleMailDataSet.Tables["SaleDetail"].Columns["流水号"]);
-            this.BeginInvoke(new System.EventHandler(BindDataSource), this, EventArgs.Empty);
             this.BeginInvoke(new System.EventHandler(SetButtonVisibleState), true, EventArgs.Empty);
         }
         #endregion
@@ -230,6 +238,9 @@ namespace BusinessManage
         #region 绑定销售单数据源
         private void BindDataSource(object sender, EventArgs e)
         {
+            m_SaleMailDataSet = (DataSet)sender;
+            m_SaleMailDataTable = m_SaleMailDataSet.Tables["SaleMain"];
+            m_SaleDetialTable = m_SaleMailDataSet.Tables["SaleDetail"];
             bindingSource1.DataSource = m_SaleMailDataSet.Tables["SaleMain"];
             this.saleGridView.BestFitColumns();
         }
@@ -588,7 +599,7 @@ namespace BusinessManage
             {
                 m_SaleProfitList.Clear();
                 this.profitGridView.RefreshData();
-                SetProfitButtonState(false);
+                SetProfitButtonState(true);
             }
         }
         #endregion

@@ -2,6 +2,7 @@
 -- 表 = 模型名去掉 Info，列 = 属性名，标识符不加引号。
 drop schema public cascade;
 create schema public;
+create extension pgcrypto;
 
 -- SQL Server 兼容：GetDate()，以及 boolean 与整数比较（是否赠送=0、禁用 = 0、套餐状态=1）。
 create function getdate() returns timestamp language sql stable as 'select localtimestamp';
@@ -412,7 +413,7 @@ create table Users (
     用户编号 varchar(20) primary key,
     用户名称 varchar(50),
     员工编号 varchar(20),
-    密码 varchar(50)
+    密码 varchar(60)
 );
 
 create table UserSettings (
@@ -503,7 +504,7 @@ create table Log (
 -- 每次启动都要的参照数据：分店、操作员（员工与用户，拥有界面用到的全部权限）、用户设置（不自动打印）。
 insert into Shop (分店编号, 分店名称) values ('01', '总店');
 insert into EmployeeDetails (员工编号, 姓名, 职位名称, 分店编号, 分店名称) values ('1001', '管理员', '店长', '01', '总店');
-insert into Users (用户编号, 用户名称, 员工编号, 密码) values ('1001', '管理员', '1001', '123456');
+insert into Users (用户编号, 用户名称, 员工编号, 密码) values ('1001', '管理员', '1001', crypt('123456', gen_salt('bf')));
 insert into UserSettings (用户编号, MemberPasswordAuthentication, IsAotoPrintSmallTicket, IsAotoPrintWorkTicket) values ('1001', false, false, false);
 insert into UserPermission (用户编号, 权限值)
 select '1001', v from unnest(array[

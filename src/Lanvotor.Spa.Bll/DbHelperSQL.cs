@@ -35,34 +35,76 @@ namespace Lanvotor.Spa.Bll
             return cmd;
         }
 
+        /// <summary>本线程的事务：BeginTransaction 之后的语句都在它的连接上执行，直到 CommitTransaction 或 RollbackTransaction。</summary>
+        [ThreadStatic]
+        private static NpgsqlTransaction m_Transaction;
+
+        public static void BeginTransaction()
+        {
+            NpgsqlConnection conn = new NpgsqlConnection(ConnectionString);
+            conn.Open();
+            m_Transaction = conn.BeginTransaction();
+        }
+
+        public static void CommitTransaction()
+        {
+            EndTransaction(true);
+        }
+
+        /// <summary>撤销本线程未提交的事务；没有事务（或已提交）时什么也不做。</summary>
+        public static void RollbackTransaction()
+        {
+            EndTransaction(false);
+        }
+
+        private static void EndTransaction(bool commit)
+        {
+            NpgsqlTransaction transaction = m_Transaction;
+            if (transaction == null) return;
+            m_Transaction = null;
+            NpgsqlConnection conn = transaction.Connection;
+            try
+            {
+                if (commit) transaction.Commit(); else transaction.Rollback();
+            }
+            finally
+            {
+                conn.Dispose();
+            }
+        }
+
+        private static T Execute<T>(string sql, object[] values, Func<NpgsqlCommand, T> execute)
+        {
+            if (m_Transaction != null)
+            {
+                return execute(CreateCommand(m_Transaction.Connection, sql, values));
+            }
+            using (NpgsqlConnection conn = new NpgsqlConnection(ConnectionString))
+            {
+                conn.Open();
+                return execute(CreateCommand(conn, sql, values));
+            }
+        }
+
         public static DataSet Query(string sql, params object[] values)
         {
-            using (NpgsqlConnection conn = new NpgsqlConnection(ConnectionString))
-            using (NpgsqlDataAdapter da = new NpgsqlDataAdapter(CreateCommand(conn, sql, values)))
+            return Execute(sql, values, cmd =>
             {
                 DataSet ds = new DataSet();
-                da.Fill(ds, "ds");
+                new NpgsqlDataAdapter(cmd).Fill(ds, "ds");
                 return ds;
-            }
+            });
         }
 
         public static int ExecuteSql(string sql, params object[] values)
         {
-            using (NpgsqlConnection conn = new NpgsqlConnection(ConnectionString))
-            {
-                conn.Open();
-                return CreateCommand(conn, sql, values).ExecuteNonQuery();
-            }
+            return Execute(sql, values, cmd => cmd.ExecuteNonQuery());
         }
 
         public static object GetSingle(string sql, params object[] values)
         {
-            using (NpgsqlConnection conn = new NpgsqlConnection(ConnectionString))
-            {
-                conn.Open();
-                object obj = CreateCommand(conn, sql, values).ExecuteScalar();
-                return obj == DBNull.Value ? null : obj;
-            }
+            object obj = Execute(sql, values, cmd => cmd.ExecuteScalar());
+            return obj == DBNull.Value ? null : obj;
         }
 
         public static List<T> GetModelList<T>(string sql, params object[] values) where T : new()

@@ -59,7 +59,7 @@ namespace BusinessManage.Tests
             Dialogs.Invoke(form, "textEdit其它费用_Leave", fee, EventArgs.Empty);
             Assert.Equal("950.00", Dialogs.Field<TextEdit>(form, "textBox实际退款金额").Text);
 
-            string 流水号 = MemberSaleScreens.CheckOut(form, Pay("-950", ""), Screens.Manager, Dialogs.Close(DialogResult.OK, texts));
+            string 流水号 = MemberSaleScreens.CheckOut(form, Pay("-950", ""), Screens.OtherManager(), Dialogs.Close(DialogResult.OK, texts));
 
             Assert.Equal(new[] { "注销套餐成功!" }, texts);
             var sale = DbHelperSQL.GetModel<SaleMainInfo>("select * from SaleMain where 流水号=@p0", 流水号);
@@ -67,7 +67,7 @@ namespace BusinessManage.Tests
             Assert.Equal(950m, sale.应收款);
             Assert.Equal(-50m, sale.手续费);
             Assert.Equal(50m, sale.实收款);
-            Assert.Equal("1001", sale.经理授权);
+            Assert.Equal("1002", sale.经理授权);
             Assert.Equal(-950m, new BSalePayforDetail().GetModel(流水号).现金);
             Assert.Equal(-1000m, new BSaleProfit().GetModelList(" AND 流水号='" + 流水号 + "'").Single().独立卡项业绩);
             Assert.Equal(0m, new BMemberAccount().GetModel(会员账户ID).套餐金额);
@@ -87,6 +87,22 @@ namespace BusinessManage.Tests
             Assert.Equal(new[] { "注销套餐成功!" }, texts);
             Assert.Equal(-400m, new BSalePayforDetail().GetModel(流水号).订金);
             Assert.Equal(500m, Convert.ToDecimal(DbHelperSQL.GetSingle("select 订金 from Member where 会员编号='M001'")));
+        }
+
+        [Fact]
+        public void ACheckOutThatFailsWritesNothingAndLeavesTheCard()
+        {
+            NewMember();
+            var texts = new List<string>();
+            var form = OpenAndChooseCard();
+            Dialogs.Field<TextEdit>(form, "计业绩TextEdit").Text = "";
+
+            string 流水号 = MemberSaleScreens.CheckOut(form, Pay("-1000", ""), Screens.Manager, Dialogs.Close(DialogResult.OK, texts));
+
+            Assert.Equal(new[] { "注销套餐失败!" }, texts);
+            Assert.Equal(new long[] { 0, 0, 0, 0 }, MemberSaleScreens.Rows(流水号));
+            Assert.Equal(1000m, new BMemberAccount().GetModel(会员账户ID).套餐金额);
+            form.Close();
         }
 
         [Fact]

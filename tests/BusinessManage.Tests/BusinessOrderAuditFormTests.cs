@@ -137,6 +137,19 @@ namespace BusinessManage.Tests
         }
 
         [Fact]
+        public void ClickingTheLinesWithNoLineFocusedLeavesAddingPerformanceOff()
+        {
+            TestDb.Reset();
+            Sale("S1", "M001", Day);
+            DbHelperSQL.ExecuteSql("delete from SaleDetail");
+            GridView view;
+            var form = Search(out view);
+            Dialogs.Invoke(form, "gridView2_Click", view.GetVisibleDetailView(0), EventArgs.Empty);
+            Assert.False(Dialogs.Field<ToolStripButton>(form, "bindingNavigatorAddNewItem").Enabled);
+            form.Dispose();
+        }
+
+        [Fact]
         public void SearchIsRefusedWithoutThePermission()
         {
             TestDb.Reset();

@@ -134,6 +134,7 @@ namespace BusinessManage.Tests
             办理(form, new[] { "txtRemark", "忘记密码" }, Fill("textBox编号", "1001", "textBox密码", "x"), Dialogs.Close(DialogResult.OK, texts),
                 Fill("textBox编号", "1001", "textBox密码", "123456"), Fill("textBox新密码", "111", "textBox确认密码", "111"), Dialogs.Close(DialogResult.OK, texts));
             Assert.Equal("111", Member().会员卡密码);
+            Assert.NotEqual("123456", DbHelperSQL.GetSingle("select 密码 from Users where 员工编号='1001'"));
 
             form = Open("更改密码", "M001");
             办理(form, new[] { "txtRemark", "换密码" },

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Lanvotor.Spa.Bll;
@@ -31,6 +32,33 @@ namespace BusinessManage.Tests
             Assert.Equal(new long[] { 1, 1, 1, 1 }, Rows(流水号));
             var detail = DbHelperSQL.GetModel<SaleDetailInfo>("select * from SaleDetail where 流水号=@p0", 流水号);
             Assert.Equal(new object[] { "TC01", "年卡套餐", "订金", 600m }, new object[] { detail.项目编号, detail.项目名称, detail.备注, detail.合计 });
+        }
+
+        [Fact]
+        public void ACheckOutThatFailsWritesNothingAndKeepsTheScreenForAnotherTry()
+        {
+            var texts = new List<string>();
+            NewMember();
+            var form = Open<DingJinForm>("订金");
+            EnterMember(form);
+            Dialogs.Field<RadioButton>(form, "radioButton订金").Checked = true;
+            Dialogs.Field<GridLookUpEdit>(form, "gridLookUpEditPackageInfo").EditValue = "TC01";
+            Dialogs.Field<TextBox>(form, "textBox存款金额").Text = "600";
+            Dialogs.Invoke(form, "textBox存款金额_Leave", form, EventArgs.Empty);
+            AddEmployee(form);
+            Dialogs.Field<TextEdit>(form, "计业绩TextEdit").Text = "";
+
+            string 流水号 = CheckOut(form, Pay(600), Dialogs.Close(DialogResult.OK, texts));
+
+            Assert.StartsWith("数据保存失败", texts.Single());
+            Assert.Equal(new long[] { 0, 0, 0, 0 }, Rows(流水号));
+            Assert.Equal(500m, Value("select 订金 from Member where 会员编号='M001'"));
+            Assert.False(form.IsDisposed);
+            Dialogs.Field<TextEdit>(form, "计业绩TextEdit").Text = "600";
+            CheckOut(form, Pay(600), Dialogs.Close(DialogResult.OK, texts));
+            Assert.Equal("交订金操作成功!", texts.Last());
+            Assert.Equal(new long[] { 1, 1, 1, 1 }, Rows(流水号));
+            Assert.Equal(1100m, Value("select 订金 from Member where 会员编号='M001'"));
         }
     }
 }

@@ -71,12 +71,12 @@ namespace BusinessManage.Tests
             NewSale();
             var form = Open(false);
 
-            Dialogs.Answer(Pay("-60", "-40"), Screens.Manager);
+            Dialogs.Answer(Pay("-60", "-40"), Screens.OtherManager());
             Dialogs.Invoke(form, "button退货_Click", form, EventArgs.Empty);
 
             SaleMainInfo sale = ReturnSale();
             Assert.Equal(-300m, sale.产品消费);
-            Assert.Equal("1001", sale.经理授权);
+            Assert.Equal("1002", sale.经理授权);
             var lines = new BSaleDetail().GetModelList(" AND 流水号='" + sale.流水号 + "' ORDER BY 项目编号");
             Assert.Equal(new[] { -100m, -200m }, lines.Select(l => l.合计));
             Assert.Equal(-100m, lines[0].计业绩);

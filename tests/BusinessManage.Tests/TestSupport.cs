@@ -108,5 +108,17 @@ namespace BusinessManage.Tests
             Dialogs.Field<TextBox>(f, "textBox密码").Text = "123456";
             Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
         }
+
+        /// <summary>另一位经理 1002（密码 888）加入用户表；返回它在经理授权窗口的回答。</summary>
+        public static Action<Form> OtherManager()
+        {
+            DbHelperSQL.ExecuteSql("insert into Users (用户编号, 用户名称, 员工编号, 密码) values ('1002', '店长', '1002', crypt('888', gen_salt('bf')))");
+            return f =>
+            {
+                Dialogs.Field<TextBox>(f, "textBox编号").Text = "1002";
+                Dialogs.Field<TextBox>(f, "textBox密码").Text = "888";
+                Dialogs.Invoke(f, "button确定_Click", f, EventArgs.Empty);
+            };
+        }
     }
 }

@@ -91,6 +91,24 @@ namespace BusinessManage.Tests
         }
 
         [Fact]
+        public void ACheckOutThatFailsWritesNothingAndLeavesTheOldCard()
+        {
+            NewMember(800m);
+            var texts = new List<string>();
+            var form = OpenAndChoose();
+            Dialogs.Field<DevExpress.XtraEditors.TextEdit>(form, "计业绩TextEdit").Text = "";
+
+            string 流水号 = CheckOut(form, texts);
+
+            Assert.StartsWith("数据保存失败", texts.Single());
+            Assert.Equal(new long[] { 0, 0, 0, 0 }, MemberSaleScreens.Rows(流水号));
+            Assert.Equal(800m, new BMemberAccount().GetModel(旧卡ID).套餐金额);
+            Assert.Empty(NewAccounts());
+            Assert.False(form.IsDisposed);
+            form.Close();
+        }
+
+        [Fact]
         public void AnotherOldCardChosenAfterTheNewPackageAsksForTheNewPackageAgain()
         {
             NewMember(800m);

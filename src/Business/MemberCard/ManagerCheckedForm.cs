@@ -5,7 +5,7 @@ using Lanvotor.Spa.Bll;
 namespace BusinessManage.MemberCard
 {
     /// <summary>
-    /// 经理授权：输入员工编号与密码，与用户表（Users）一致才返回 OK。
+    /// 经理授权：输入员工编号与密码，与用户表（Users，密码存为 pgcrypto 的 crypt 散列）一致才返回 OK。
     /// </summary>
     public class ManagerCheckedForm : Form
     {
@@ -19,6 +19,12 @@ namespace BusinessManage.MemberCard
         public ManagerCheckedForm()
         {
             InitializeComponent();
+        }
+
+        /// <summary>授权经理的员工编号。</summary>
+        public string 员工编号
+        {
+            get { return textBox编号.Text.Trim(); }
         }
 
         private void InitializeComponent()
@@ -56,7 +62,7 @@ namespace BusinessManage.MemberCard
 
         private void button确定_Click(object sender, EventArgs e)
         {
-            if (DbHelperSQL.GetSingle("select 1 from Users where 员工编号=@p0 and 密码=@p1", textBox编号.Text.Trim(), textBox密码.Text) != null)
+            if (DbHelperSQL.GetSingle("select 1 from Users where 员工编号=@p0 and 密码=crypt(@p1, 密码)", textBox编号.Text.Trim(), textBox密码.Text) != null)
             {
                 DialogResult = DialogResult.OK;
             }

@@ -1,3 +1,4 @@
+using Lanvotor.Spa.Bll;
 using Lanvotor.Spa.Bll.Business;
 using Lanvotor.Spa.Bll.Member;
 using Lanvotor.Spa.Model.Business;
@@ -429,6 +430,7 @@ namespace BusinessManage
                     {
                         this.Cursor = Cursors.WaitCursor;
 
+                        DbHelperSQL.BeginTransaction();
                         new BSaleMain().Add(m_SaleMainInfo);
                         m_SaleDetailInfo.计业绩 = Convert.ToDecimal(this.计业绩TextEdit.Text);
                         m_SaleDetailInfo.计消耗 = Convert.ToDecimal(this.计消耗TextEdit.Text);
@@ -447,6 +449,7 @@ namespace BusinessManage
                         InferTyoe.Smoney = Convert.ToDecimal(this.textBox实际付款金额.Text);
 
                         new BMemberAccount().BusOperator(InferTyoe);
+                        DbHelperSQL.CommitTransaction();
 
                         if (Lanvotor.Spa.ControlLibrary.CommonAttribute.UserSettingsInfo.IsAotoPrintSmallTicket)
                         {
@@ -455,15 +458,16 @@ namespace BusinessManage
                         }
                         
                         MessageBox.Show("交订金操作成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        this.Close();
                     }
                     catch (Exception ex)
                     {
+                        DbHelperSQL.RollbackTransaction();
                         MessageBox.Show("数据保存失败,错误信息：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                     finally
                     {
                         this.Cursor = Cursors.Arrow;
-                        this.Close();
                     }
                 }
             }

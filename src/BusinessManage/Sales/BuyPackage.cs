@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Lanvotor.Spa.Bll.Member;
 using Lanvotor.Spa.Model.Member;
 using Lanvotor.Spa.Model.SystemSettings;
+using Lanvotor.Spa.Bll;
 using Lanvotor.Spa.Bll.SystemSettings;
 using Lanvotor.Spa.Bll.Business;
 using Lanvotor.Spa.Model.Business;
@@ -840,6 +841,7 @@ namespace BusinessManage
             try
             {
                 this.Cursor = Cursors.WaitCursor;
+                DbHelperSQL.BeginTransaction();
                 //保存销售主单
                 BSaleMain m_BSaleMain = new BSaleMain();
                 m_BSaleMain.Add(m_SaleMainInfo);
@@ -1012,6 +1014,7 @@ namespace BusinessManage
                 }
                 //保存赠送金额
                 AddMemberPresentMoney();
+                DbHelperSQL.CommitTransaction();
                 if (m_SalePayforDetailInfo.欠款 > 0)
                 {
                     MessageBox.Show("数据保存成功，本次购买套餐尾款 " + m_SalePayforDetailInfo.欠款.ToString("c"), "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1027,15 +1030,16 @@ namespace BusinessManage
                     m_PrintService.Print();
                 
                 }
+                Close();
             }
             catch (Exception ex)
             {
+                DbHelperSQL.RollbackTransaction();
                 MessageBox.Show("数据保存失败,错误信息：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
                 this.Cursor = Cursors.Arrow;
-                Close();
             }
         }
         #endregion

@@ -1,3 +1,4 @@
+using Lanvotor.Spa.Bll;
 using Lanvotor.Spa.Bll.Business;
 using Lanvotor.Spa.Bll.Member;
 using Lanvotor.Spa.Bll.Package;
@@ -356,6 +357,7 @@ namespace BusinessManage.ZhuanKa
                     try
                     {
                         base.Cursor = Cursors.WaitCursor;
+                        DbHelperSQL.BeginTransaction();
                         new BSaleMain().Add(this.m_SaleMainInfo);
                         this.m_SaleDetailInfoList[0].计业绩 = Convert.ToDecimal(this.计业绩TextEdit.Text);
                         this.m_SaleDetailInfoList[0].计消耗 = Convert.ToDecimal(this.计消耗TextEdit.Text);
@@ -426,6 +428,7 @@ namespace BusinessManage.ZhuanKa
                         {
                             Save套餐类别折扣(m_Model.会员账户ID, m_PackageInfo.套餐ID, m_DiscountPackageTable);
                         }
+                        DbHelperSQL.CommitTransaction();
                         if (this.m_SalePayforDetailInfo.欠款 > 0)
                         {
                             MessageBox.Show("数据保存成功，本次购买套餐尾款 " + this.m_SalePayforDetailInfo.欠款.ToString("c"), "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -440,15 +443,16 @@ namespace BusinessManage.ZhuanKa
                             PrintService printService = new PrintService(this.GetPrintContent());
                             printService.Print();
                         }
+                        this.Close();
                     }
                     catch (Exception ex)
                     {
+                        DbHelperSQL.RollbackTransaction();
                         MessageBox.Show("数据保存失败,错误信息：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                     finally
                     {
                         base.Cursor = Cursors.Arrow;
-                        this.Close();
                     }
                 }
             }

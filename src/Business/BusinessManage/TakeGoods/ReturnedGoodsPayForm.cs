@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Lanvotor.Spa.ControlLibrary;
 using Lanvotor.Spa.Model;
+using Lanvotor.Spa.Bll;
 using Lanvotor.Spa.Bll.Business;
 using Lanvotor.Spa.Model.Business;
 using Lanvotor.Spa.Utility;
@@ -214,11 +215,12 @@ namespace BusinessManage.TakeGoods
             if (managerCheckedForm.ShowDialog() == DialogResult.OK)
             {
                 //获取经理授权姓名
-                 m_SaleMainInfoModel.经理授权 =CommonAttribute.EmployeeInfo.员工编号;
+                 m_SaleMainInfoModel.经理授权 =managerCheckedForm.员工编号;
 
                 try
                 {
                     Cursor = Cursors.WaitCursor;
+                    DbHelperSQL.BeginTransaction();
                     //数据库操作
                     new BSaleMain().Add(m_SaleMainInfoModel);
 
@@ -277,11 +279,13 @@ namespace BusinessManage.TakeGoods
                         }
                     }
 
+                    DbHelperSQL.CommitTransaction();
                     Cursor = Cursors.Arrow;
                     DialogResult = DialogResult.OK;
                 }
                 catch (Exception ex)
                 {
+                    DbHelperSQL.RollbackTransaction();
                     MessageBox.Show("数据保存失败，详细信息: " + ex.Message, "提示",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;

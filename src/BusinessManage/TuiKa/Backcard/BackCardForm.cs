@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Lanvotor.Spa.Model.Business;
+using Lanvotor.Spa.Bll;
 using Lanvotor.Spa.Bll.Business;
 using Lanvotor.Spa.Bll.Member;
 using Lanvotor.Spa.Model.Member;
@@ -155,6 +156,7 @@ namespace BusinessManage.TuiKa
                         this.m_SalePayMement = frmBackCardPayForm.GetSalePayMementDetail();
                         try
                         {
+                            DbHelperSQL.BeginTransaction();
                             new BSaleMain().Add(m_SaleMain);
                             m_SaleDetail.计业绩 = Convert.ToDecimal(this.计业绩TextEdit.Text);
                             m_SaleDetail.计消耗 = Convert.ToDecimal(this.计消耗TextEdit.Text);
@@ -172,11 +174,13 @@ namespace BusinessManage.TuiKa
                             operatorInfo.OperatorType = "注销套餐";
                             operatorInfo.Smoney = Convert.ToDecimal(this.textBox实际退款金额.Text) - m_SaleMain.手续费;
                             new BMemberAccount().BusOperator(operatorInfo);
+                            DbHelperSQL.CommitTransaction();
                             MessageBox.Show("注销套餐成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             this.Close();
                         }
                         catch
                         {
+                            DbHelperSQL.RollbackTransaction();
                             MessageBox.Show("注销套餐失败!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }

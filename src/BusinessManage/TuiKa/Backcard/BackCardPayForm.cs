@@ -95,7 +95,7 @@ namespace BusinessManage.TuiKa
                 return;
             }
 
-            this.m_SaleMainInfo.经理授权 = CommonAttribute.EmployeeInfo.员工编号;
+            this.m_SaleMainInfo.经理授权 = mangerCofirm.员工编号;
             try
             {
                 SalePayforDetailInfo payDetail = this.GetSalePayMementDetail();
