@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Lanvotor.Spa.Model.Business;
 using Lanvotor.Spa.Model.Member;
 using Lanvotor.Spa.Utility;
+using Lanvotor.Spa.Bll;
 using Lanvotor.Spa.Bll.Business;
 using Lanvotor.Spa.Bll.Member;
 using Lanvotor.Spa.CommonForms.SelectedRowForm;
@@ -397,6 +398,7 @@ namespace BusinessManage
             try
             {
                 Cursor = Cursors.WaitCursor;
+                DbHelperSQL.BeginTransaction();
                 new BSaleMain().Add(m_SaleMainInfo);
                 m_SaleDetailInfo.单价 = m_SaleMainInfo.实收款;
                 m_SaleDetailInfo.合计 = m_SaleDetailInfo.单价 * m_SaleDetailInfo.折扣率;
@@ -416,18 +418,21 @@ namespace BusinessManage
                 {
                     bo.Smoney = Convert.ToDecimal(dPayMoney);
                     new BMemberAccount().BusOperator(bo);
+                    DbHelperSQL.CommitTransaction();
                     MessageBox.Show("成功补尾￥" + dPayMoney.ToString() + "，请找回￥" + (dFacMoney - dPayMoney).ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else if (dFacMoney < dPayMoney)
                 {
                     bo.Smoney = Convert.ToDecimal(dFacMoney);
                     new BMemberAccount().BusOperator(bo);
+                    DbHelperSQL.CommitTransaction();
                     MessageBox.Show("成功补尾￥" + dFacMoney.ToString() + "，尚欠尾￥" + (dPayMoney - dFacMoney).ToString(), "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else
                 {
                     bo.Smoney = Convert.ToDecimal(dFacMoney);
                     new BMemberAccount().BusOperator(bo);
+                    DbHelperSQL.CommitTransaction();
                     MessageBox.Show("成功补尾！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 if (CommonAttribute.UserSettingsInfo.IsAotoPrintSmallTicket)
@@ -435,15 +440,16 @@ namespace BusinessManage
                     PrintService p = new PrintService(GetPrintContent());
                     p.Print();
                 }
+                this.Close();
             }
             catch (Exception ex)
             {
+                DbHelperSQL.RollbackTransaction();
                 MessageBox.Show("数据保存失败,错误信息：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
                 Cursor = Cursors.Arrow;
-                this.Close();            
             }
         }
 

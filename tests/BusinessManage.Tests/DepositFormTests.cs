@@ -42,6 +42,12 @@ namespace BusinessManage.Tests
         }
 
         [Fact]
+        public void ATopUpThatFailsWritesNothing()
+        {
+            CheckOutWithoutPerformanceWritesNothing(Prepare(), 900, "select 套餐金额 from MemberAccount where 套餐编号='CZ01'", 1000m);
+        }
+
+        [Fact]
         public void PaymentLeavesTheUnpaidRestAsDebtAndTakesTheDepositPaymentOffTheMember()
         {
             var form = Prepare();

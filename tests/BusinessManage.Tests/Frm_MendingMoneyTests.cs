@@ -31,5 +31,20 @@ namespace BusinessManage.Tests
             Assert.Equal(500m, Value("select 合计 from SaleDetail where 流水号='" + 流水号 + "'"));
             Assert.Equal(500m, Value("select 卡项业绩 from SaleProfit where 员工编号='2001'"));
         }
+
+        [Fact]
+        public void APaymentThatFailsWritesNothing()
+        {
+            NewMember();
+            var form = Open<Frm_MendingMoney>("补尾款");
+            EnterMember(form);
+            Dialogs.Answer(PickCard("美白疗程"));
+            Dialogs.Invoke(form, "buttonChoosePackage_Click", form, EventArgs.Empty);
+            Dialogs.Field<TextBox>(form, "textBox欠尾").Text = "500";
+            Dialogs.Invoke(form, "textBox欠尾_Leave", form, EventArgs.Empty);
+            AddEmployee(form);
+
+            CheckOutWithoutPerformanceWritesNothing(form, 500, "select 尾款 from MemberAccount where 套餐编号='LC01'", 800m);
+        }
     }
 }

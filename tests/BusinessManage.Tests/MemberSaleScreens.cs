@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Lanvotor.Spa.Bll;
+using Xunit;
 
 namespace BusinessManage.Tests
 {
@@ -80,6 +82,19 @@ namespace BusinessManage.Tests
             Dialogs.Answer(answers);
             Dialogs.Invoke(form, "button结账_Click", form, EventArgs.Empty);
             return 流水号;
+        }
+
+        /// <summary>清空计业绩再结账（付 现金）：保存失败，单据一行不写，sql 查的余额仍是 余额，界面仍开着。</summary>
+        public static void CheckOutWithoutPerformanceWritesNothing(Form form, decimal 现金, string sql, decimal 余额)
+        {
+            var texts = new List<string>();
+            Dialogs.Field<TextEdit>(form, "计业绩TextEdit").Text = "";
+            string 流水号 = CheckOut(form, Pay(现金), Dialogs.Close(DialogResult.OK, texts));
+            Assert.StartsWith("数据保存失败", texts.Single());
+            Assert.Equal(new long[] { 0, 0, 0, 0 }, Rows(流水号));
+            Assert.Equal(余额, Value(sql));
+            Assert.False(form.IsDisposed);
+            form.Close();
         }
 
         /// <summary>单据写入的行数：SaleMain, SaleDetail, SaleProfit, SalePayforDetail。</summary>

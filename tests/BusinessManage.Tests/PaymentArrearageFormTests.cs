@@ -28,6 +28,19 @@ namespace BusinessManage.Tests
         }
 
         [Fact]
+        public void ADebtPaymentThatFailsWritesNothing()
+        {
+            NewMember();
+            var form = Open<PaymentArrearageForm>("还欠款");
+            EnterMember(form);
+            Dialogs.Field<TextBox>(form, "textBox存款金额").Text = "200";
+            Dialogs.Invoke(form, "textBox存款金额_Leave", form, EventArgs.Empty);
+            AddEmployee(form);
+
+            CheckOutWithoutPerformanceWritesNothing(form, 200, "select 欠款 from Member where 会员编号='M001'", 300m);
+        }
+
+        [Fact]
         public void CheckOutWithoutAMemberIsRefused()
         {
             var texts = new List<string>();

@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
+using Lanvotor.Spa.Bll;
 using Lanvotor.Spa.Bll.Business;
 using Lanvotor.Spa.ControlLibrary;
 using Lanvotor.Spa.Model.Member;
@@ -323,6 +324,7 @@ namespace BusinessManage
                     try
                     {
                         this.Cursor = Cursors.WaitCursor;
+                        DbHelperSQL.BeginTransaction();
                         BSaleMain main = new BSaleMain();
                         main.Add(m_SaleMainInfo);   //主表
 
@@ -345,6 +347,7 @@ namespace BusinessManage
                         srcEntity.OperatorType = "补交欠款";
                         srcEntity.Smoney = Convert.ToDecimal(this.textBox实际付款金额.Text);
                         new BMemberAccount().BusOperator(srcEntity);
+                        DbHelperSQL.CommitTransaction();
 
                         if (CommonAttribute.UserSettingsInfo.IsAotoPrintSmallTicket)
                         {
@@ -355,6 +358,7 @@ namespace BusinessManage
                     }
                     catch (Exception exception)
                     {
+                        DbHelperSQL.RollbackTransaction();
                         MessageBox.Show("数据保存失败,错误信息：" + exception.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }

@@ -5,6 +5,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 
+using Lanvotor.Spa.Bll;
 using Lanvotor.Spa.Bll.Business;
 using Lanvotor.Spa.Bll.Member;
 using Lanvotor.Spa.Bll.Person;
@@ -296,6 +297,7 @@ namespace BusinessManage
                     try
                     {
                         this.Cursor = Cursors.WaitCursor;
+                        DbHelperSQL.BeginTransaction();
                         //消费记录
                         new BSaleMain().Add(m_SaleMainInfo);
 
@@ -320,6 +322,7 @@ namespace BusinessManage
                             Smoney = Convert.ToDecimal(this.textBox存款金额.Text)
                         };
                         new BMemberAccount().BusOperator(model);
+                        DbHelperSQL.CommitTransaction();
 
                         //自动打印收银单
                         if (CommonAttribute.UserSettingsInfo.IsAotoPrintSmallTicket)
@@ -334,6 +337,7 @@ namespace BusinessManage
                     }
                     catch(Exception ex)
                     {
+                        DbHelperSQL.RollbackTransaction();
                         MessageBox.Show("数据保存失败,错误信息：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     finally
