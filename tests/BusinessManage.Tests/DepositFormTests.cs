@@ -44,7 +44,9 @@ namespace BusinessManage.Tests
         [Fact]
         public void ATopUpThatFailsWritesNothing()
         {
-            CheckOutWithoutPerformanceWritesNothing(Prepare(), 900, "select 套餐金额 from MemberAccount where 套餐编号='CZ01'", 1000m);
+            var form = Prepare();
+            CheckOutWithoutPerformanceWritesNothing(form, 900, "select 套餐金额 from MemberAccount where 套餐编号='CZ01'", 1000m);
+            form.Close();
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Lanvotor.Spa.Bll;
@@ -12,10 +11,9 @@ namespace BusinessManage.Tests
 {
     public class DingJinFormTests
     {
-        [Fact]
-        public void DepositOnAPackageRaisesTheMembersDeposit()
+        /// <summary>销售 › 订金：会员 M001，预定套餐 TC01，金额 600，员工 2001。</summary>
+        private static DingJinForm Prepare()
         {
-            var texts = new List<string>();
             NewMember();
             var form = Open<DingJinForm>("订金");
             EnterMember(form);
@@ -24,6 +22,14 @@ namespace BusinessManage.Tests
             Dialogs.Field<TextBox>(form, "textBox存款金额").Text = "600";
             Dialogs.Invoke(form, "textBox存款金额_Leave", form, EventArgs.Empty);
             AddEmployee(form);
+            return form;
+        }
+
+        [Fact]
+        public void DepositOnAPackageRaisesTheMembersDeposit()
+        {
+            var texts = new List<string>();
+            var form = Prepare();
 
             string 流水号 = CheckOut(form, Pay(600), Dialogs.Close(DialogResult.OK, texts));
 
@@ -38,25 +44,13 @@ namespace BusinessManage.Tests
         public void ACheckOutThatFailsWritesNothingAndKeepsTheScreenForAnotherTry()
         {
             var texts = new List<string>();
-            NewMember();
-            var form = Open<DingJinForm>("订金");
-            EnterMember(form);
-            Dialogs.Field<RadioButton>(form, "radioButton订金").Checked = true;
-            Dialogs.Field<GridLookUpEdit>(form, "gridLookUpEditPackageInfo").EditValue = "TC01";
-            Dialogs.Field<TextBox>(form, "textBox存款金额").Text = "600";
-            Dialogs.Invoke(form, "textBox存款金额_Leave", form, EventArgs.Empty);
-            AddEmployee(form);
-            Dialogs.Field<TextEdit>(form, "计业绩TextEdit").Text = "";
+            var form = Prepare();
+            string 流水号 = CheckOutWithoutPerformanceWritesNothing(form, 600, "select 订金 from Member where 会员编号='M001'", 500m);
 
-            string 流水号 = CheckOut(form, Pay(600), Dialogs.Close(DialogResult.OK, texts));
-
-            Assert.StartsWith("数据保存失败", texts.Single());
-            Assert.Equal(new long[] { 0, 0, 0, 0 }, Rows(流水号));
-            Assert.Equal(500m, Value("select 订金 from Member where 会员编号='M001'"));
-            Assert.False(form.IsDisposed);
             Dialogs.Field<TextEdit>(form, "计业绩TextEdit").Text = "600";
             CheckOut(form, Pay(600), Dialogs.Close(DialogResult.OK, texts));
-            Assert.Equal("交订金操作成功!", texts.Last());
+
+            Assert.Equal(new[] { "交订金操作成功!" }, texts);
             Assert.Equal(new long[] { 1, 1, 1, 1 }, Rows(流水号));
             Assert.Equal(1100m, Value("select 订金 from Member where 会员编号='M001'"));
         }

@@ -45,6 +45,7 @@ namespace BusinessManage.Tests
             AddEmployee(form);
 
             CheckOutWithoutPerformanceWritesNothing(form, 500, "select 尾款 from MemberAccount where 套餐编号='LC01'", 800m);
+            form.Close();
         }
     }
 }

@@ -84,8 +84,8 @@ namespace BusinessManage.Tests
             return 流水号;
         }
 
-        /// <summary>清空计业绩再结账（付 现金）：保存失败，单据一行不写，sql 查的余额仍是 余额，界面仍开着。</summary>
-        public static void CheckOutWithoutPerformanceWritesNothing(Form form, decimal 现金, string sql, decimal 余额)
+        /// <summary>清空计业绩再结账（付 现金）：保存失败，单据一行不写，sql 查的余额仍是 余额，界面仍开着；返回流水号。</summary>
+        public static string CheckOutWithoutPerformanceWritesNothing(Form form, decimal 现金, string sql, decimal 余额)
         {
             var texts = new List<string>();
             Dialogs.Field<TextEdit>(form, "计业绩TextEdit").Text = "";
@@ -94,7 +94,7 @@ namespace BusinessManage.Tests
             Assert.Equal(new long[] { 0, 0, 0, 0 }, Rows(流水号));
             Assert.Equal(余额, Value(sql));
             Assert.False(form.IsDisposed);
-            form.Close();
+            return 流水号;
         }
 
         /// <summary>单据写入的行数：SaleMain, SaleDetail, SaleProfit, SalePayforDetail。</summary>

@@ -8,16 +8,23 @@ namespace BusinessManage.Tests
 {
     public class PaymentArrearageFormTests
     {
-        [Fact]
-        public void DebtPaymentLowersTheMembersDebt()
+        /// <summary>销售 › 还欠款：会员 M001（欠款 300），补款 200，员工 2001。</summary>
+        private static PaymentArrearageForm Prepare()
         {
-            var texts = new List<string>();
             NewMember();
             var form = Open<PaymentArrearageForm>("还欠款");
             EnterMember(form);
             Dialogs.Field<TextBox>(form, "textBox存款金额").Text = "200";
             Dialogs.Invoke(form, "textBox存款金额_Leave", form, EventArgs.Empty);
             AddEmployee(form);
+            return form;
+        }
+
+        [Fact]
+        public void DebtPaymentLowersTheMembersDebt()
+        {
+            var texts = new List<string>();
+            var form = Prepare();
 
             string 流水号 = CheckOut(form, Pay(200), Dialogs.Close(DialogResult.OK, texts));
 
@@ -30,14 +37,9 @@ namespace BusinessManage.Tests
         [Fact]
         public void ADebtPaymentThatFailsWritesNothing()
         {
-            NewMember();
-            var form = Open<PaymentArrearageForm>("还欠款");
-            EnterMember(form);
-            Dialogs.Field<TextBox>(form, "textBox存款金额").Text = "200";
-            Dialogs.Invoke(form, "textBox存款金额_Leave", form, EventArgs.Empty);
-            AddEmployee(form);
-
+            var form = Prepare();
             CheckOutWithoutPerformanceWritesNothing(form, 200, "select 欠款 from Member where 会员编号='M001'", 300m);
+            form.Close();
         }
 
         [Fact]
